@@ -1,0 +1,21 @@
+using Jallevio.Domain.Account;
+using Infra.Abstractions.Data;
+
+namespace Jallevio.Application.Abstractions
+{
+    public interface IPreferenceRepository
+    {
+        /// <summary>
+        /// A user maps to at most one preference; null means none has been stored yet. The
+        /// billingData parameters hold a Preference.
+        /// </summary>
+        Task<Preference?> GetByApplicationUserIdAsync(string applicationUserId);
+        Task<Preference?> GetByApplicationUserIdAsync(string applicationUserId, IUnitOfWork unitOfWork);
+        Task<Preference?> GetByIdAsync(int id);
+        Task<Preference?> GetByIdAsync(int id, IUnitOfWork unitOfWork);
+        Task<Preference> AddAsync(Preference billingData);
+        Task<Preference> AddAsync(Preference billingData, IUnitOfWork unitOfWork);
+        Task<Preference> UpdateAsync(Preference billingData);
+        Task<Preference> UpdateAsync(Preference billingData, IUnitOfWork unitOfWork);
+    }
+}

@@ -1,0 +1,96 @@
+namespace Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA1
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "2.1.1184.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TPodmiotDowolny2))]
+    [System.Xml.Serialization.XmlTypeAttribute("TPodmiotDowolnyBezAdresu3", Namespace = "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2021/06/09/eD/DefinicjeTypy/")]
+    [System.ComponentModel.Description("Skrócony zestaw danych o osobie fizycznej lub niefizycznej z identyfikatorem NIP - bez elementu numer REGON dla osoby niefizycznej")]
+    public class TPodmiotDowolnyBezAdresu3 : System.ComponentModel.INotifyPropertyChanged
+    {
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        private long _id;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        private TIdentyfikatorOsobyFizycznej2 _osobaFizyczna;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        private TIdentyfikatorOsobyNiefizycznej1 _osobaNiefizyczna;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OsobaFizyczna", Order = 0)]
+        public TIdentyfikatorOsobyFizycznej2 OsobaFizyczna
+        {
+            get
+            {
+                return this._osobaFizyczna;
+            }
+            set
+            {
+                if (((object)this._osobaFizyczna == (object)value))
+                {
+                    return;
+                }
+                if (((this._osobaFizyczna == null) || (value == null) || (this._osobaFizyczna.Equals(value) != true)))
+                {
+                    this._osobaFizyczna = value;
+                    this.OnPropertyChanged("OsobaFizyczna");
+                }
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OsobaNiefizyczna", Order = 1)]
+        public TIdentyfikatorOsobyNiefizycznej1 OsobaNiefizyczna
+        {
+            get
+            {
+                return this._osobaNiefizyczna;
+            }
+            set
+            {
+                if (((object)this._osobaNiefizyczna == (object)value))
+                {
+                    return;
+                }
+                if (((this._osobaNiefizyczna == null) || (value == null) || (this._osobaNiefizyczna.Equals(value) != true)))
+                {
+                    this._osobaNiefizyczna = value;
+                    this.OnPropertyChanged("OsobaNiefizyczna");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets a value uniquely identifying this entity.
+        /// </summary>
+        [System.ComponentModel.Description("Gets or sets a value uniquely identifying this entity.")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+        [System.ComponentModel.DataAnnotations.Key()]
+        public long Id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                if ((this._id.Equals(value) != true))
+                {
+                    this._id = value;
+                    this.OnPropertyChanged("Id");
+                }
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
+        {
+            this.PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
+}

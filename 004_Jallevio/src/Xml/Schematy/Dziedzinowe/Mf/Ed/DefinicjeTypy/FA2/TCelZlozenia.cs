@@ -1,0 +1,16 @@
+namespace Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA2 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "2.1.1184.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute("TCelZlozenia", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2022/01/05/eD/DefinicjeTypy/")]
+    [System.ComponentModel.DescriptionAttribute("Określa, czy to jest złożenie, czy korekta dokumentu")]
+    public enum TCelZlozenia {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        [System.ComponentModel.DescriptionAttribute("złożenie po raz pierwszy deklaracji za dany okres")]
+        Item1,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
+        [System.ComponentModel.DescriptionAttribute("korekta deklaracji za dany okres")]
+        Item2,
+    }
+}

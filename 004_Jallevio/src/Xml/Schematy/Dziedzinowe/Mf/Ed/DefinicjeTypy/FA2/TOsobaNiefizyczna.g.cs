@@ -1,0 +1,82 @@
+namespace Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA2 {
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Runtime.CompilerServices;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    ///Podstawowy zestaw danych o osobie niefizycznej
+    ///</summary>
+    [Description("Podstawowy zestaw danych o osobie niefizycznej")]
+    [XmlType("TOsobaNiefizyczna", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2022/01/05/eD/DefinicjeTypy/")]
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("XmlSchemaClassGenerator", "2.1.1184.0")]
+    public partial class TOsobaNiefizyczna : INotifyPropertyChanged {
+        
+        [field: NonSerialized()]
+        public event PropertyChangedEventHandler? PropertyChanged;
+        
+        protected virtual void OnPropertyChanged([CallerMemberName] string? propertyName = null) => 
+            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+
+        [Description("Gets or sets a value uniquely identifying this entity.")]
+        [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings=true)]
+        [XmlIgnore()]
+        [System.ComponentModel.DataAnnotations.Key()]
+        public long Id {
+            get => this._id;
+            set {
+                if ((this._id.Equals(value) != true)) {
+                    this._id = value;
+                    this.OnPropertyChanged();
+                }
+            }
+        }
+        
+        [XmlIgnore()]
+        private long _id;
+        
+        [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings=true)]
+        [XmlElement("OsobaNiefizyczna", Order=0)]
+        public TIdentyfikatorOsobyNiefizycznej? OsobaNiefizyczna {
+            get => this._osobaNiefizyczna;
+            set {
+                if ((object.ReferenceEquals(this._osobaNiefizyczna, value) != true)) {
+                    if (((this._osobaNiefizyczna == null) 
+                                || ((value == null) 
+                                || (this._osobaNiefizyczna.Equals(value) != true)))) {
+                        this._osobaNiefizyczna = value;
+                        this.OnPropertyChanged();
+                    }
+                }
+            }
+        }
+        
+        [XmlIgnore()]
+        private TIdentyfikatorOsobyNiefizycznej? _osobaNiefizyczna;
+        
+        [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings=true)]
+        [XmlElement("AdresSiedziby", Order=1)]
+        public TOsobaNiefizycznaAdresSiedziby? AdresSiedziby {
+            get => this._adresSiedziby;
+            set {
+                if ((object.ReferenceEquals(this._adresSiedziby, value) != true)) {
+                    if (((this._adresSiedziby == null) 
+                                || ((value == null) 
+                                || (this._adresSiedziby.Equals(value) != true)))) {
+                        this._adresSiedziby = value;
+                        this.OnPropertyChanged();
+                    }
+                }
+            }
+        }
+        
+        [XmlIgnore()]
+        private TOsobaNiefizycznaAdresSiedziby? _adresSiedziby;
+    }
+}
