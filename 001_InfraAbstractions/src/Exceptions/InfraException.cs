@@ -11,11 +11,11 @@ namespace Infra.Abstractions.Exceptions
         public string ErrorCode { get; }
         public string DebugMessage { get; }
 
-        public InfraException(string errorCode, string Message, string debugMessage)
+        public InfraException(string errorCode, string Message, string details)
             : base(Message)
         {
             ErrorCode = errorCode;
-            DebugMessage = debugMessage;
+            DebugMessage = details;
         }
     }
 }

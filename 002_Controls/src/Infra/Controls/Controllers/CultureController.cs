@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 
 namespace Infra.Controls.Controllers
 {
-    [Route("api/[controller]/[action]")]
+    [Microsoft.AspNetCore.Mvc.Route("api/[controller]/[action]")]
     [ApiExplorerSettings(IgnoreApi = true)]
     public class CultureController : Controller
     {

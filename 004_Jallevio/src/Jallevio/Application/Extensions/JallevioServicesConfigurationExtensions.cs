@@ -95,6 +95,7 @@ public static class JallevioServicesConfigurationExtensions
         services.AddTransient<GetKsefCertificatesListByApplicationUserIdAction>();
         services.AddTransient<GetKsefCertificateByIdAction>();
         services.AddTransient<SetDefaultKsefCertificateAction>();
+        services.AddTransient<CreateKsefCertificateAction>();
         services.AddTransient<DeleteKsefCertificateAction>();
         services.AddTransient<ImportKsefCertificateAction>();
         services.AddTransient<CheckCertificateEnrollmentsStatusAction>();

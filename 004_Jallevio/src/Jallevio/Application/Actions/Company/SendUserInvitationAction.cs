@@ -35,7 +35,7 @@ namespace Jallevio.Application.Actions.Company
         /// </summary>
         private string CreateAcceptLink(CompanyInvitation invitation)
         {
-            string url = navigationManager.BaseUri + "company/users/accept";
+            string url = navigationManager.BaseUri + "account/companies/users/accept";
             // Code and PIN are inserted without URL encoding, so they must contain only characters
             // that are valid in a query string.
             return $"{url}?invitationCode={invitation.InvitationCode}&invitationPIN={invitation.InvitationPIN}";

@@ -27,7 +27,7 @@ public class CheckAllCertificatesAndEnrollmentsStatusAction
     /// <summary>
     /// Sprawdza status wszystkich certyfikatów i CSR jednocześnie
     /// </summary>
-    public async Task<(CertificateMetadataListResponse? Certificates, Dictionary<string, CertificateEnrollmentStatusResponse>? EnrollmentStatuses)> ExecuteAsync(
+    public async Task<(CertificateMetadataListResponse? Certificates, Dictionary<string, CertificateEnrollmentStatusResponse>? Enrollments)> ExecuteAsync(
         string applicationUserId,
         string accessToken,
         CertificateMetadataListRequest? certificateFilters = null,

@@ -27,7 +27,7 @@ public class UpdateCertificatesFromKsefApiAction
     /// <returns>Liczba zaktualizowanych certyfikatów</returns>
     public async Task<int> ExecuteAsync(
         string applicationUserId,
-        System.Collections.Generic.ICollection<KSeF.Client.Core.Models.Certificates.CertificateInfo> certificatesFromApi,
+        System.Collections.Generic.ICollection<global::KSeF.Client.Core.Models.Certificates.CertificateInfo> certificatesFromApi,
         string modifiedBy = "SYSTEM",
         System.Threading.CancellationToken cancellationToken = default)
     {
@@ -110,7 +110,7 @@ public class UpdateCertificatesFromKsefApiAction
             // The certificate type is only filled in when it is empty and is never overwritten
             // afterwards.
             if (string.IsNullOrEmpty(dbCertificate.CertificateType) &&
-                certificateFromApi.Type != default(KSeF.Client.Core.Models.Certificates.CertificateType))
+                certificateFromApi.Type != default(global::KSeF.Client.Core.Models.Certificates.CertificateType))
             {
                 dbCertificate.CertificateType = certificateFromApi.Type.ToString();
                 needsUpdate = true;

@@ -2,7 +2,6 @@
 
 namespace Jallevio.Application.KSeF.FA_2 {
     using System.Xml.Serialization;
-    using Jallevio.Domain.Entities.KSeF;
 
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

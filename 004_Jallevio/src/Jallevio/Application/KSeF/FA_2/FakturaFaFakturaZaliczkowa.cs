@@ -7,7 +7,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
-using Jallevio.Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA2;
+using Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA2;
 
 #nullable disable
 namespace Jallevio.Application.KSeF.FA_2;

@@ -37,22 +37,22 @@ namespace Jallevio.Application.KSeF.FA_3
     public enum FakturaZalacznikBlokDanychTabelaTNaglowekKolTyp {
         
         [System.Xml.Serialization.XmlEnumAttribute("date")]
-        Date,
+        Data,
         
         [System.Xml.Serialization.XmlEnumAttribute("datetime")]
-        Datetime,
+        dataGodz,
         
         [System.Xml.Serialization.XmlEnumAttribute("dec")]
-        Dec,
+        kwota,
         
         [System.Xml.Serialization.XmlEnumAttribute("int")]
-        Int,
+        liczba,
         
         [System.Xml.Serialization.XmlEnumAttribute("time")]
-        Time,
+        czas,
         
         [System.Xml.Serialization.XmlEnumAttribute("txt")]
-        Txt,
+        tekst,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "2.1.1184.0")]
@@ -62,7 +62,7 @@ namespace Jallevio.Application.KSeF.FA_3
     public enum TKodFormularza {
         
         [System.Xml.Serialization.XmlEnumAttribute("FA")]
-        Fa,
+        FA,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "2.1.1184.0")]

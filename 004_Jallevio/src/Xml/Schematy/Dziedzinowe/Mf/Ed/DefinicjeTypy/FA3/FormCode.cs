@@ -197,7 +197,7 @@ namespace Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA3
         [XmlIgnoreAttribute()]
         private long _id;
         [XmlIgnoreAttribute()]
-        private TKodKraju _kodKraju = TKodKraju.Pl;
+        private TKodKraju _kodKraju = TKodKraju.PL;
         [XmlIgnoreAttribute()]
         private string _wojewodztwo;
         [XmlIgnoreAttribute()]
@@ -507,7 +507,7 @@ namespace Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA3
         [XmlIgnoreAttribute()]
         private long _id;
         [XmlIgnoreAttribute()]
-        private TKodKraju _kodKraju = TKodKraju.Pl;
+        private TKodKraju _kodKraju = TKodKraju.PL;
         [XmlIgnoreAttribute()]
         private string _wojewodztwo;
         [XmlIgnoreAttribute()]
