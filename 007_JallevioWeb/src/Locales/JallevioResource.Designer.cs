@@ -8201,5 +8201,17 @@ namespace Jallevio.Web.Locales {
                 return ResourceManager.GetString("KsefPermissions_TotalCount", resourceCulture);
             }
         }
+        
+        // Keys the validation attributes name that the generated list lacked.
+        public static string Account_KsefCertificates_Error_NameRequired => ResourceManager.GetString("Account_KsefCertificates_Error_NameRequired", resourceCulture);
+        public static string Account_KsefCertificates_Error_PinRequired => ResourceManager.GetString("Account_KsefCertificates_Error_PinRequired", resourceCulture);
+        public static string Account_KsefCertificates_ChangePin_OldPin => ResourceManager.GetString("Account_KsefCertificates_ChangePin_OldPin", resourceCulture);
+        public static string Account_KsefCertificates_ChangePin_OldPinRequired => ResourceManager.GetString("Account_KsefCertificates_ChangePin_OldPinRequired", resourceCulture);
+        public static string Account_KsefCertificates_ChangePin_NewPin => ResourceManager.GetString("Account_KsefCertificates_ChangePin_NewPin", resourceCulture);
+        public static string Account_KsefCertificates_ChangePin_NewPinRequired => ResourceManager.GetString("Account_KsefCertificates_ChangePin_NewPinRequired", resourceCulture);
+        public static string Account_KsefCertificates_ChangePin_PinTooShort => ResourceManager.GetString("Account_KsefCertificates_ChangePin_PinTooShort", resourceCulture);
+        public static string Account_KsefCertificates_ChangePin_ConfirmNewPin => ResourceManager.GetString("Account_KsefCertificates_ChangePin_ConfirmNewPin", resourceCulture);
+        public static string Account_KsefCertificates_ChangePin_ConfirmNewPinRequired => ResourceManager.GetString("Account_KsefCertificates_ChangePin_ConfirmNewPinRequired", resourceCulture);
+        public static string Account_KsefCertificates_ChangePin_PinsDontMatch => ResourceManager.GetString("Account_KsefCertificates_ChangePin_PinsDontMatch", resourceCulture);
     }
 }

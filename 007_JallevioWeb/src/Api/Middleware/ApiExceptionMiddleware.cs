@@ -28,9 +28,9 @@ public class ApiExceptionMiddleware
             // for a restricted key; the header middleware uses the same mapping.
             var statusCode = exception.Error switch
             {
-                ApiKeyValidationError.Missing or ApiKeyValidationError.Malformed => StatusCodes.Status400BadRequest,
-                ApiKeyValidationError.NotFound or ApiKeyValidationError.Inactive => StatusCodes.Status401Unauthorized,
-                ApiKeyValidationError.Restricted => StatusCodes.Status403Forbidden,
+                ApiKeyValidationError.MissingApiKey or ApiKeyValidationError.MissingUserId => StatusCodes.Status400BadRequest,
+                ApiKeyValidationError.InvalidApiKey or ApiKeyValidationError.ApiKeyRevoked or ApiKeyValidationError.CompanyNotFound => StatusCodes.Status401Unauthorized,
+                ApiKeyValidationError.UserNotInCompany => StatusCodes.Status403Forbidden,
                 _ => StatusCodes.Status400BadRequest
             };
 

@@ -72,9 +72,9 @@ public class ApiHeaderAuthMiddleware : IMiddleware
         {
             var statusCode = exception.Error switch
             {
-                ApiKeyValidationError.Missing or ApiKeyValidationError.Malformed => StatusCodes.Status400BadRequest,
-                ApiKeyValidationError.NotFound or ApiKeyValidationError.Inactive => StatusCodes.Status401Unauthorized,
-                ApiKeyValidationError.Restricted => StatusCodes.Status403Forbidden,
+                ApiKeyValidationError.MissingApiKey or ApiKeyValidationError.MissingUserId => StatusCodes.Status400BadRequest,
+                ApiKeyValidationError.InvalidApiKey or ApiKeyValidationError.ApiKeyRevoked or ApiKeyValidationError.CompanyNotFound => StatusCodes.Status401Unauthorized,
+                ApiKeyValidationError.UserNotInCompany => StatusCodes.Status403Forbidden,
                 _ => StatusCodes.Status400BadRequest
             };
 

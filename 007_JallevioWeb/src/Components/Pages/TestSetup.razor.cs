@@ -80,7 +80,7 @@ public class TestSetup : ComponentBase
             {
                 Logger.LogInformation("Test company not found. Creating...");
 
-                testCompany = new Company
+                testCompany = new Jallevio.Domain.Company.Company
                 {
                     CompanyName = "TEST COMPANY DO NOT USE",
                     Address = "Test Address 123",

@@ -9,7 +9,6 @@ using Infra.Identity.Components.Account.Shared;
 using Jallevio.Web.Locales;
 using Jallevio.Web.Services;
 using Jallevio.Infrastructure.KSeF;
-using Jallevio.Web.Components.Shared;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Authorization;
 using Microsoft.AspNetCore.Components.Rendering;

@@ -204,7 +204,7 @@ public partial class CompaniesListComponent : ComponentBase
         {
             var returnUrl = NavigationManager.ToBaseRelativePath(NavigationManager.Uri);
             var encodedReturnUrl = Uri.EscapeDataString(returnUrl);
-            NavigationManager.NavigateTo($"company/ksef-permissions/{selectedCompany.CompanyId}?ReturnUrl={encodedReturnUrl}");
+            NavigationManager.NavigateTo($"account/ksef-permissions?ReturnUrl={encodedReturnUrl}");
         }
         else
         {

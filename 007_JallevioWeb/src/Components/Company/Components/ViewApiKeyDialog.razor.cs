@@ -9,7 +9,7 @@ using Syncfusion.Blazor.Popups;
 
 namespace Jallevio.Web.Components.Company.Components;
 
-[RenderModeInteractiveServer]
+[ViewApiKeyDialog.RenderModeInteractiveServer]
 public class ViewApiKeyDialog : ComponentBase
 {
     private string? apiKey;
@@ -256,5 +256,10 @@ public class ViewApiKeyDialog : ComponentBase
             content.AddContent(37, errorMessage);
             content.CloseElement();
         }
+    }
+
+    private sealed class RenderModeInteractiveServerAttribute : RenderModeAttribute
+    {
+        public override IComponentRenderMode Mode => RenderMode.InteractiveServer;
     }
 }

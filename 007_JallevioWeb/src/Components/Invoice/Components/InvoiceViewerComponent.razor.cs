@@ -2,7 +2,6 @@ using KSeF.Client.Api.Rest;
 using KSeF.Client.Api.Services.Models;
 using KSeF.Client.Clients;
 using Jallevio.Application.Actions.Invoice;
-using Jallevio.Application.DetectInvoice;
 using Jallevio.Domain.Invoices;
 using Jallevio.Web.Locales;
 using Jallevio.Web.Services;

@@ -154,7 +154,7 @@ namespace Jallevio.Web.Components.Invoice.Pages
                         // Explicitly requrested by schema: (Not default but inline initialized: yes)
                         DataWytworzeniaFa = DateTime.UtcNow
                     },
-                    Fa = new(),
+                    Fa = new() { KodWaluty = TKodWaluty.PLN },
                     Podmiot1 = new FakturaPodmiot1
                     {
                         // Same as the above
@@ -182,6 +182,9 @@ namespace Jallevio.Web.Components.Invoice.Pages
                     // react to added and removed rows.
                     innePodmioty = new ObservableCollection<FakturaPodmiot3>(invoiceModel.Podmiot3);
                 }
+                // Rows added or removed in the editor are copied back, so they are verified and saved.
+                var podmiot3 = invoiceModel.Podmiot3;
+                innePodmioty.CollectionChanged += (s, e) => { podmiot3.Clear(); foreach (var p in innePodmioty) podmiot3.Add(p); };
 
                 // The EditContext wraps the same model instance the tab editors mutate, so both
                 // validation and the dirty flag follow their edits.
@@ -206,7 +209,7 @@ namespace Jallevio.Web.Components.Invoice.Pages
                 !string.IsNullOrWhiteSpace(messageParam))
             {
                 // Mapowanie stringa severity na enum
-                ValidationSeverity severity = typeParam.ToString() == "success" ? ValidationSeverity.Success : ValidationSeverity.Error;
+                ValidationSeverity severity = typeParam.ToString() == "success" ? ValidationSeverity.Info : ValidationSeverity.Error;
 
                 // Tworzymy obiekt powiadomienia
                 generalNotification = new InvoiceVerificationResult

@@ -66,21 +66,21 @@ public class FaWierszEditor : ComponentBase
 
 
         // Initialize VAT rates
-        VatRates.Add(new VatRateDisplayItem { DisplayText = "23%", Value = TStawkaPodatku._23, Rate = 0.23m });
-        VatRates.Add(new VatRateDisplayItem { DisplayText = "22%", Value = TStawkaPodatku._22, Rate = 0.22m });
-        VatRates.Add(new VatRateDisplayItem { DisplayText = "8%", Value = TStawkaPodatku._8, Rate = 0.08m });
-        VatRates.Add(new VatRateDisplayItem { DisplayText = "7%", Value = TStawkaPodatku._7, Rate = 0.07m });
-        VatRates.Add(new VatRateDisplayItem { DisplayText = "5%", Value = TStawkaPodatku._5, Rate = 0.05m });
-        VatRates.Add(new VatRateDisplayItem { DisplayText = "4%", Value = TStawkaPodatku._4, Rate = 0.04m });
-        VatRates.Add(new VatRateDisplayItem { DisplayText = "3%", Value = TStawkaPodatku._3, Rate = 0.03m });
-        VatRates.Add(new VatRateDisplayItem { DisplayText = "0% (krajowa)", Value = TStawkaPodatku._0KRAJ, Rate = 0m });
-        VatRates.Add(new VatRateDisplayItem { DisplayText = "0% (WDT)", Value = TStawkaPodatku._0WDT, Rate = 0m });
-        VatRates.Add(new VatRateDisplayItem { DisplayText = "0% (eksport)", Value = TStawkaPodatku._0EX, Rate = 0m });
-        VatRates.Add(new VatRateDisplayItem { DisplayText = "zw", Value = TStawkaPodatku.Zw, Rate = 0m });
-        VatRates.Add(new VatRateDisplayItem { DisplayText = "oo", Value = TStawkaPodatku.Oo, Rate = 0m });
+        VatRates.Add(new VatRateDisplayItem { DisplayText = "23%", Value = TStawkaPodatku.Rate23, Rate = 0.23m });
+        VatRates.Add(new VatRateDisplayItem { DisplayText = "22%", Value = TStawkaPodatku.Rate22, Rate = 0.22m });
+        VatRates.Add(new VatRateDisplayItem { DisplayText = "8%", Value = TStawkaPodatku.Rate8, Rate = 0.08m });
+        VatRates.Add(new VatRateDisplayItem { DisplayText = "7%", Value = TStawkaPodatku.Rate7, Rate = 0.07m });
+        VatRates.Add(new VatRateDisplayItem { DisplayText = "5%", Value = TStawkaPodatku.Rate5, Rate = 0.05m });
+        VatRates.Add(new VatRateDisplayItem { DisplayText = "4%", Value = TStawkaPodatku.Rate4, Rate = 0.04m });
+        VatRates.Add(new VatRateDisplayItem { DisplayText = "3%", Value = TStawkaPodatku.Rate3, Rate = 0.03m });
+        VatRates.Add(new VatRateDisplayItem { DisplayText = "0% (krajowa)", Value = TStawkaPodatku.Rate0KR, Rate = 0m });
+        VatRates.Add(new VatRateDisplayItem { DisplayText = "0% (WDT)", Value = TStawkaPodatku.Rate0WDT, Rate = 0m });
+        VatRates.Add(new VatRateDisplayItem { DisplayText = "0% (eksport)", Value = TStawkaPodatku.Rate0EX, Rate = 0m });
+        VatRates.Add(new VatRateDisplayItem { DisplayText = "zw", Value = TStawkaPodatku.ZW, Rate = 0m });
+        VatRates.Add(new VatRateDisplayItem { DisplayText = "oo", Value = TStawkaPodatku.OO, Rate = 0m });
         // The "np" codes have no numeric rate, so Rate is null instead of 0m.
-        VatRates.Add(new VatRateDisplayItem { DisplayText = "np I", Value = TStawkaPodatku.ItNp, Rate = null });
-        VatRates.Add(new VatRateDisplayItem { DisplayText = "np II", Value = TStawkaPodatku.TpNp, Rate = null });
+        VatRates.Add(new VatRateDisplayItem { DisplayText = "np I", Value = TStawkaPodatku.NP1, Rate = null });
+        VatRates.Add(new VatRateDisplayItem { DisplayText = "np II", Value = TStawkaPodatku.NP2, Rate = null });
 
         // Initialize GTU list
         GtuList.Add(new GtuDisplayItem { DisplayText = $"Dostawa towarów, o których mowa w § 10 ust. 3 pkt 1 lit. a", Value = Tgtu.GTU_01 });
@@ -178,7 +178,7 @@ public class FaWierszEditor : ComponentBase
     {
         // The Wiersz.P12 null check means an unset rate matches no item and falls back to a blank
         // placeholder item instead of selecting the first rate.
-        return VatRates.FirstOrDefault(r => Wiersz.P12 != null && r.Value == Wiersz.P12) ?? new VatRateDisplayItem { DisplayText = "", Value = TStawkaPodatku._23, Rate = null };
+        return VatRates.FirstOrDefault(r => Wiersz.P12 != null && r.Value == Wiersz.P12) ?? new VatRateDisplayItem { DisplayText = "", Value = TStawkaPodatku.Rate23, Rate = null };
     }
 
     /// <summary>

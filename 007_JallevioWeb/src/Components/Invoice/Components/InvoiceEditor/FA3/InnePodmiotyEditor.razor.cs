@@ -133,7 +133,7 @@ public class InnePodmiotyEditor : ComponentBase
         if (isCustom)
         {
             podmiot.Rola = null;
-            podmiot.RolaInna = TWybor1._0;
+            podmiot.RolaInna = TWybor1._1;
         }
         else
         {
@@ -161,7 +161,7 @@ public class InnePodmiotyEditor : ComponentBase
             // clear, because the clear would otherwise null it again.
             if (type == IdentifierType.Brak)
             {
-                podmiot.DaneIdentyfikacyjne.BrakId = TWybor1._0;
+                podmiot.DaneIdentyfikacyjne.BrakId = TWybor1._1;
             }
         }
     }

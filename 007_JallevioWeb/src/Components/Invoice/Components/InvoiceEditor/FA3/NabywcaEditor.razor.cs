@@ -139,7 +139,7 @@ namespace Jallevio.Web.Components.Invoice.Components.InvoiceEditor.FA3
 
                     if (value == IdentifierType.Brak)
                     {
-                        Model.DaneIdentyfikacyjne.BrakId = Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA3.TWybor1.Item1;
+                        Model.DaneIdentyfikacyjne.BrakId = Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA3.TWybor1._1;
                     }
                 }
             }

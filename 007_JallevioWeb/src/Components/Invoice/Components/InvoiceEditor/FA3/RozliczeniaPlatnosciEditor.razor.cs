@@ -113,12 +113,6 @@ public class RozliczeniaPlatnosciEditor : ComponentBase
                 if (value)
                 {
                     Model.Platnosc.ZnacznikZaplatyCzesciowej = TWybor12._1;
-                    // AddZaplataCzesciowa returns early when the list is null, so the list must
-                    // exist before the add button can do anything.
-                    if (Model.Platnosc.ZaplataCzesciowa == null)
-                    {
-                        Model.Platnosc.ZaplataCzesciowa = new List<FakturaFaPlatnoscZaplataCzesciowa>();
-                    }
                     // This is the mirror of the Zaplacono setter: turning on partial payment
                     // clears the full-payment flag and its date.
                     Model.Platnosc.Zaplacono = null;

@@ -141,7 +141,7 @@ public class TransportEditor : ComponentBase
         {
             // When checked, LadunekInny is always set to T1 and the cargo type is dropped. Its
             // HasValue is what OnInitialized reads back as the checkbox state.
-            Transport.LadunekInny = Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA3.TWybor1.T1;
+            Transport.LadunekInny = Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA3.TWybor1._1;
             Transport.OpisLadunku = null;
         }
         else

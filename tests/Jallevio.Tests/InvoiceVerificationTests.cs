@@ -1,0 +1,163 @@
+using System.Globalization;
+using Jallevio.Application.Actions.Invoice;
+using Jallevio.Infrastructure.KSeF.Services;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.Extensions.FileProviders;
+
+namespace Jallevio.Tests;
+
+/// <summary>
+/// Verification, data extraction and preview of FA(3) invoices, through the actions the editor page calls,
+/// against the schema and stylesheets shipped in 007_JallevioWeb/src/wwwroot.
+/// </summary>
+public class InvoiceVerificationTests
+{
+    private const string Fa3Ns = "http://crd.gov.pl/wzor/2025/06/25/13775/";
+    private readonly XmlInvoiceSerializer serializer = new();
+    private readonly WebRoot env = new(FindWebRoot());
+
+    private static string Sample() => File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Data", "fa3_sample.xml"));
+
+    private static string FindWebRoot()
+    {
+        for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
+        {
+            var path = Path.Combine(dir.FullName, "007_JallevioWeb", "src", "wwwroot");
+            if (Directory.Exists(path)) return path;
+        }
+        throw new DirectoryNotFoundException("007_JallevioWeb/src/wwwroot");
+    }
+
+    private sealed class WebRoot(string path) : IWebHostEnvironment
+    {
+        public string WebRootPath { get; set; } = path;
+        public IFileProvider WebRootFileProvider { get; set; } = new NullFileProvider();
+        public string ApplicationName { get; set; } = "Jallevio.Web";
+        public IFileProvider ContentRootFileProvider { get; set; } = new NullFileProvider();
+        public string ContentRootPath { get; set; } = path;
+        public string EnvironmentName { get; set; } = "Development";
+    }
+
+    [Fact]
+    public async Task Verify_SampleInvoice_IsValid()
+    {
+        var result = await new VerifyInvoiceAction(serializer, env).ExecuteAsync(serializer.Deserialize(Sample()));
+
+        Assert.True(result.IsValid, string.Join("; ", result.Errors.Select(e => e.Message)));
+        Assert.Empty(result.Errors);
+    }
+
+    [Fact]
+    public async Task Verify_MissingInvoiceNumber_FailsNamingTheField()
+    {
+        var faktura = serializer.Deserialize(Sample());
+        faktura.Fa.P2 = null!;
+
+        var result = await new VerifyInvoiceAction(serializer, env).ExecuteAsync(faktura);
+
+        Assert.False(result.IsValid);
+        var error = Assert.Single(result.Errors);
+        Assert.Equal(ValidationSeverity.Error, error.Severity);
+        Assert.Contains("'P_2'", error.Message);
+        Assert.StartsWith("Linia ", error.Field);
+    }
+
+    [Fact]
+    public async Task Verify_WithoutSchemaFolder_IsInvalid()
+    {
+        var empty = Directory.CreateTempSubdirectory("jallevio-webroot-");
+        try
+        {
+            var result = await new VerifyInvoiceAction(serializer, new WebRoot(empty.FullName)).ExecuteAsync(serializer.Deserialize(Sample()));
+
+            Assert.False(result.IsValid);
+            Assert.Contains(result.Errors, e => e.Message.Contains("XSD"));
+        }
+        finally
+        {
+            empty.Delete(true);
+        }
+    }
+
+    [Fact]
+    public void Extract_FromSerializedModel_ReadsNumberDatesBuyerAndAmounts()
+    {
+        // As the page saves: the edited model is serialized and the list columns are read from that XML.
+        var xml = serializer.Serialize(serializer.Deserialize(Sample()));
+
+        var data = new ExtractInvoiceDataFromXmlAction().Execute(xml);
+
+        Assert.Equal("FV/2026/02/001", data.InvoiceNumber);
+        Assert.Equal(new DateTime(2026, 2, 10), data.IssueDate);
+        Assert.Equal(new DateTime(2026, 2, 9), data.SaleDate);
+        Assert.Equal("Sklep Spożywczy Anna Nowak", data.ContractorName);
+        Assert.Equal("6772345191", data.ContractorVatId);
+        Assert.Equal(1200.00m, data.NetAmount);
+        Assert.Equal(246.00m, data.VatAmount);
+        Assert.Equal(1446.00m, data.GrossAmount);
+        Assert.Equal("PLN", data.Currency);
+    }
+
+    [Fact]
+    public void Extract_BuyerWithEuVatNumberAndNoTotal_FallsBackToVatUeAndNetPlusVat()
+    {
+        var xml = Sample()
+            .Replace("<NIP>6772345191</NIP>", "<KodUE>DE</KodUE><NrVatUE>123456789</NrVatUE>")
+            .Replace("<P_15>1446.00</P_15>", "");
+
+        var data = new ExtractInvoiceDataFromXmlAction().Execute(xml);
+
+        Assert.Equal("123456789", data.ContractorVatId);
+        Assert.Equal(1446.00m, data.GrossAmount);
+    }
+
+    [Fact]
+    public void Extract_MalformedXml_Throws()
+    {
+        Assert.Throws<InvalidOperationException>(() => new ExtractInvoiceDataFromXmlAction().Execute("<Faktura>"));
+    }
+
+    [Theory]
+    [InlineData("pl", "Sprzedawca", "Do zapłaty")]
+    [InlineData("de", "Verkäufer", "Zahlbetrag")]
+    [InlineData("en", "Seller", "Amount due")]
+    public async Task Preview_RendersPartiesLinesAndTotal_InTheUiLanguage(string culture, string sellerLabel, string totalLabel)
+    {
+        var previous = CultureInfo.CurrentUICulture;
+        CultureInfo.CurrentUICulture = new CultureInfo(culture);
+        try
+        {
+            var html = await new GetInvoicePreviewHtmlAction(new TransformXmlToHtmlAction(env)).ExecuteAsync(Sample());
+
+            Assert.Contains(sellerLabel, html);
+            Assert.Contains("Piekarnia Kłos Sp. z o.o.", html);
+            Assert.Contains("Sklep Spożywczy Anna Nowak", html);
+            Assert.Contains("Chleb żytni 1 kg", html);
+            Assert.Contains(totalLabel, html);
+            Assert.Contains("1446.00 PLN", html);
+        }
+        finally
+        {
+            CultureInfo.CurrentUICulture = previous;
+        }
+    }
+
+    [Fact]
+    public async Task Preview_Fa2Invoice_UsesTheFa2Stylesheet()
+    {
+        var xml = Sample().Replace(Fa3Ns, "http://crd.gov.pl/wzor/2023/06/29/12648/");
+
+        var html = await new TransformXmlToHtmlAction(env).ExecuteAsync(xml);
+
+        Assert.Contains("Piekarnia Kłos Sp. z o.o.", html);
+        Assert.Contains("1446.00", html);
+    }
+
+    [Fact]
+    public async Task Preview_UnknownNamespace_Throws()
+    {
+        var xml = Sample().Replace(Fa3Ns, "urn:other");
+
+        await Assert.ThrowsAsync<FileNotFoundException>(() => new TransformXmlToHtmlAction(env).ExecuteAsync(xml));
+    }
+}
