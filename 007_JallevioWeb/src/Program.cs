@@ -34,8 +34,11 @@ services.AddSingleton<ISyncfusionStringLocalizer, SyncfusionLocalizer>();
 services.AddKSeFClientStandIn();
 services.AddJallevioData(builder.Configuration);
 services.AddInfraIdentity().AddEntityFrameworkStores<ApplicationDbContext>();
-// Every page needs a signed-in user unless it is marked [AllowAnonymous].
-services.AddAuthorization(o => o.FallbackPolicy = new AuthorizationPolicyBuilder().RequireAuthenticatedUser().Build());
+// Every page needs a signed-in user unless it is marked [AllowAnonymous]. The controllers under /api
+// (API-key headers, culture, migration) and the Blazor circuit hub are left to their own checks.
+services.AddAuthorization(o => o.FallbackPolicy = new AuthorizationPolicyBuilder().RequireAssertion(c =>
+    c.User.Identity?.IsAuthenticated == true ||
+    c.Resource is HttpContext { Request.Path: var path } && (path.StartsWithSegments("/api") || path.StartsWithSegments("/_blazor"))).Build());
 
 services.AddJallevioApplicationComponents();
 services.AddJallevioKSeFServices(builder.Configuration);

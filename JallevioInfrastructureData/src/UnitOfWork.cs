@@ -10,7 +10,7 @@ namespace Jallevio.Infrastructure.Data;
 /// unit of work run their calls on <see cref="Context"/> and save at once, so generated ids are there
 /// before the commit.
 /// </summary>
-public sealed class UnitOfWork(IDbContextFactory<ApplicationDbContext> contextFactory) : IUnitOfWork, IAsyncDisposable
+public sealed class UnitOfWork(IDbContextFactory<ApplicationDbContext> contextFactory) : IUnitOfWork, IAsyncDisposable, IDisposable
 {
     private ApplicationDbContext? context;
     private IDbContextTransaction? transaction;
@@ -52,4 +52,6 @@ public sealed class UnitOfWork(IDbContextFactory<ApplicationDbContext> contextFa
         transaction = null;
         context = null;
     }
+
+    public void Dispose() => DisposeAsync().AsTask().GetAwaiter().GetResult();
 }

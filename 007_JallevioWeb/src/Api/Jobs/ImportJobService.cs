@@ -72,7 +72,7 @@ public class ImportJobService : IImportJobService
         {
             // A fresh scope gives the import its own scoped services, since the request scope may
             // already be disposed.
-            using var scope = scopeFactory.CreateScope();
+            await using var scope = scopeFactory.CreateAsyncScope();
             var action = scope.ServiceProvider.GetRequiredService<ImportIncomingInvoicesFromKsefAction>();
 
             var result = await action.ExecuteAsync(

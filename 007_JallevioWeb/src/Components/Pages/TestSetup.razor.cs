@@ -97,7 +97,7 @@ public class TestSetup : ComponentBase
                 {
                     ApplicationUserId = testUser.Id,
                     Company = testCompany,
-                    Role = "Owner"
+                    Role = "CompanyUser_Owner"
                 };
 
                 dbContext.CompaniesUsers.Add(newCompanyUser);

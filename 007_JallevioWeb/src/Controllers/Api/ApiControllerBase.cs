@@ -1,12 +1,9 @@
 using Jallevio.Web.Api.Contracts;
 using Jallevio.Web.Api.Security;
-using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 
 namespace Jallevio.Web.Controllers.Api;
 
-// Callers authenticate with the API key headers (ApiHeaderAuthMiddleware), not with the sign-in cookie.
-[AllowAnonymous]
 [ApiController]
 public abstract class ApiControllerBase : ControllerBase
 {

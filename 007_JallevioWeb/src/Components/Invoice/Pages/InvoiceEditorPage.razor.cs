@@ -154,7 +154,7 @@ namespace Jallevio.Web.Components.Invoice.Pages
                         // Explicitly requrested by schema: (Not default but inline initialized: yes)
                         DataWytworzeniaFa = DateTime.UtcNow
                     },
-                    Fa = new() { KodWaluty = TKodWaluty.PLN },
+                    Fa = new(),
                     Podmiot1 = new FakturaPodmiot1
                     {
                         // Same as the above

@@ -86,14 +86,18 @@ public class InvoicesDeletedInPage : ComponentBase, IDisposable
         var authorizedRole = SubjectRoleRepository.AuthorizedRole;
 
         // The lists are cleared and refilled in place because the grids receive these same list
-        // instances as DataSource. The three queries run one after another, not in parallel.
+        // instances as DataSource. The three queries run one after another, not in parallel, and
+        // all finish before the lists change, so two overlapping reloads cannot both add rows.
+        var buyer = await GetDeletedIncomingInvoicesByCompanyAndRoleAction.ExecuteAsync(companyId.Value, buyerRole);
+        var thirdParty = await GetDeletedIncomingInvoicesByCompanyAndRoleAction.ExecuteAsync(companyId.Value, thirdPartyRole);
+        var authorized = await GetDeletedIncomingInvoicesByCompanyAndRoleAction.ExecuteAsync(companyId.Value, authorizedRole);
         buyerInvoices.Clear();
         thirdPartyInvoices.Clear();
         authorizedInvoices.Clear();
 
-        buyerInvoices.AddRange(await GetDeletedIncomingInvoicesByCompanyAndRoleAction.ExecuteAsync(companyId.Value, buyerRole));
-        thirdPartyInvoices.AddRange(await GetDeletedIncomingInvoicesByCompanyAndRoleAction.ExecuteAsync(companyId.Value, thirdPartyRole));
-        authorizedInvoices.AddRange(await GetDeletedIncomingInvoicesByCompanyAndRoleAction.ExecuteAsync(companyId.Value, authorizedRole));
+        buyerInvoices.AddRange(buyer);
+        thirdPartyInvoices.AddRange(thirdParty);
+        authorizedInvoices.AddRange(authorized);
 
         ClearSelections();
         StateHasChanged();

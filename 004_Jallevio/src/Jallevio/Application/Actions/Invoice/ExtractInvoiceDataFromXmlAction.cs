@@ -159,7 +159,7 @@ public class ExtractInvoiceDataFromXmlAction
 
 		// Zbiera wartości podatku ze wszystkich stawek VAT na fakturze (P_14_1, P_14_2...)
 		var vatElements = doc.Descendants()
-			.Where(e => e.Name.LocalName.StartsWith("P_14_") || e.Name.LocalName == "P_11VAT" || e.Name.LocalName == "P_11V");
+			.Where(e => (e.Name.LocalName.StartsWith("P_14_") && !e.Name.LocalName.EndsWith("W")) || e.Name.LocalName == "P_11VAT" || e.Name.LocalName == "P_11V");
 
 		foreach (var element in vatElements)
 		{

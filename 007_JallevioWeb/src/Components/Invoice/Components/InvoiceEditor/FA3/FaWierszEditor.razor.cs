@@ -312,7 +312,7 @@ public class FaWierszEditor : ComponentBase
             builder.AddComponentParameter(5, "Min", min);
         }
         builder.AddComponentParameter(6, "Value", value);
-        builder.AddComponentParameter(7, "ValueChanged", EventCallback.Factory.Create<decimal?>(this, setValue));
+        builder.AddComponentParameter(7, "ValueChanged", EventCallback.Factory.Create<decimal?>(this, v => { setValue(v); OnNumericChanged(); }));
         builder.AddComponentParameter(8, "ValueExpression", valueExpression);
         builder.CloseComponent();
         builder.CloseElement();
