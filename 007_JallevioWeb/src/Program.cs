@@ -4,7 +4,6 @@ using Infra.Controls.Extensions;
 using Infra.Domain.Localization;
 using Infra.Identity.Extensions;
 using Jallevio.Application.Abstractions;
-using Jallevio.Application.Actions.KsefCertificate;
 using Jallevio.Application.Extensions;
 using Jallevio.Application.Services;
 using Jallevio.Infrastructure.Data;
@@ -42,7 +41,6 @@ services.AddAuthorization(o => o.FallbackPolicy = new AuthorizationPolicyBuilder
 
 services.AddJallevioApplicationComponents();
 services.AddJallevioKSeFServices(builder.Configuration);
-services.AddTransient<CreateKsefCertificateAction>();
 services.AddSingleton<ApiKeyEncryptionService>();
 services.AddSingleton<CertificateEncryptionService>();
 services.AddTransient<IStringLocalizer>(sp => sp.GetRequiredService<IStringLocalizer<JallevioResource>>());

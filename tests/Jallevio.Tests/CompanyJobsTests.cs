@@ -284,7 +284,6 @@ public class CompanyJobsTests(WebAppFactory factory) : IClassFixture<WebAppFacto
     {
         var user = await factory.CreateUserAsync();
         await using var scope = factory.Services.CreateAsyncScope();
-        await Get<UpdatePreferenceAction>(scope).ExecuteAsync(new Preference { ApplicationUserId = user.Id, SelectedCulture = "en-US" });
         var client = await factory.SignInAsync(user);
 
         var response = await client.GetAsync("/api/Culture/Set?culture=de-DE&redirectUri=%2Faccount%2Fcompanies");

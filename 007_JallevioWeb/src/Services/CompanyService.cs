@@ -1,6 +1,7 @@
 using Jallevio.Application.Abstractions;
 using Jallevio.Application.Actions.Account;
 using Jallevio.Application.DTOs;
+using Jallevio.Domain.Account;
 
 namespace Jallevio.Web.Services;
 
@@ -66,10 +67,10 @@ public class CompanyService
 
         if (CurrentCompany != null)
         {
-            var preference = await getPreferenceByApplicationUserId.ExecuteAsync(applicationUserId);
+            var preference = await getPreferenceByApplicationUserId.ExecuteAsync(applicationUserId) ?? new Preference { ApplicationUserId = applicationUserId };
             // Writes only when the value differs, sparing an update for a repeat selection; a user
-            // with no preference record gets none created.
-            if (preference != null && preference.LastUsedCompanyId != companyId)
+            // with no preference record gets one created.
+            if (preference.LastUsedCompanyId != companyId)
             {
                 preference.LastUsedCompanyId = companyId;
                 await updatePreference.ExecuteAsync(preference);

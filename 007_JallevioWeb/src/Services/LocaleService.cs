@@ -47,9 +47,9 @@ public class LocaleService : ILocaleService
 
     public async Task SetCurrentCulture(string culture, string userId)
     {
-        // A userId of "0" is never written. The update runs only when a preference exists and the
-        // culture actually changes, so repeating the same culture causes no write.
-        if (!string.IsNullOrWhiteSpace(culture) && userId != "0" && await getPreferenceByApplicationUserId.ExecuteAsync(userId) is Preference preference && preference.SelectedCulture != culture)
+        // A userId of "0" is never written. The update runs only when the culture actually changes,
+        // so repeating the same culture causes no write; a user with no preference record gets one.
+        if (!string.IsNullOrWhiteSpace(culture) && userId != "0" && (await getPreferenceByApplicationUserId.ExecuteAsync(userId) ?? new Preference { ApplicationUserId = userId }) is Preference preference && preference.SelectedCulture != culture)
         {
             preference.SelectedCulture = culture;
             await updateSelectedCulture.ExecuteAsync(preference);
