@@ -1,3 +1,4 @@
+using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
 using Infra.Abstractions.Data;
 using Jallevio.Application.Abstractions;
@@ -60,6 +61,8 @@ public class ChangePinKsefCertificateAction
             byte[] decryptedPfx = await this.certificateEncryptionService.DecryptCertificateAsync(
                 certificate.EncryptedCertificateBlob,
                 oldPin);
+            // An issued certificate is a PKCS#12 whose own password is the PIN, so it is re-packed too.
+            if (certificate.ExpiryDate != null) { using var pfx = X509CertificateLoader.LoadPkcs12(decryptedPfx, oldPin, X509KeyStorageFlags.Exportable); decryptedPfx = pfx.Export(X509ContentType.Pkcs12, newPin); }
 
             // Zaszyfruj certyfikat nowym PINem
             byte[] reencryptedPfx = await this.certificateEncryptionService.EncryptCertificateAsync(
@@ -129,6 +132,8 @@ public class ChangePinKsefCertificateAction
             byte[] decryptedPfx = await this.certificateEncryptionService.DecryptCertificateAsync(
                 certificate.EncryptedCertificateBlob,
                 oldPin);
+            // An issued certificate is a PKCS#12 whose own password is the PIN, so it is re-packed too.
+            if (certificate.ExpiryDate != null) { using var pfx = X509CertificateLoader.LoadPkcs12(decryptedPfx, oldPin, X509KeyStorageFlags.Exportable); decryptedPfx = pfx.Export(X509ContentType.Pkcs12, newPin); }
 
             // Zaszyfruj certyfikat nowym PINem
             byte[] reencryptedPfx = await this.certificateEncryptionService.EncryptCertificateAsync(
