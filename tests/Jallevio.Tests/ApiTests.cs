@@ -1,6 +1,5 @@
 using System.Net;
 using System.Net.Http.Json;
-using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text.Json;
 using Infra.Domain.Account;
@@ -30,31 +29,15 @@ public sealed class ApiFixture : IAsyncLifetime
 
     public Task DisposeAsync() => Factory.DisposeAsync().AsTask();
 
-    public static string NewNip()
-    {
-        int[] w = [6, 5, 7, 2, 3, 4, 5, 6, 7];
-        while (true)
-        {
-            var d = Enumerable.Range(0, 9).Select(i => i == 0 ? Random.Shared.Next(1, 10) : Random.Shared.Next(10)).ToArray();
-            var check = d.Select((x, i) => x * w[i]).Sum() % 11;
-            if (check < 10) return string.Concat(d) + check;
-        }
-    }
-
     public async Task<Party> NewPartyAsync()
     {
-        var user = await Factory.CreateUserAsync();
-        var nip = NewNip();
+        var (user, company) = await Factory.CreateOwnerAsync();
         await using var scope = Factory.Services.CreateAsyncScope();
         T Get<T>() where T : notnull => scope.ServiceProvider.GetRequiredService<T>();
-        var company = await Get<AddNewCompanyWithUserAsOwnerAction>().ExecuteAsync(new() { CompanyName = "Firma " + nip, VatIdNumber = nip }, user);
         var key = await Get<GenerateApiKeyAction>().ExecuteAsync(company.Id, user.Id, "ERP");
-
-        using var rsa = RSA.Create(2048);
-        var request = new CertificateRequest($"CN=Tester, SERIALNUMBER=TINPL-{nip}, C=PL", rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-        using var cert = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddYears(1));
+        using var cert = WebAppFactory.Certificate($"CN=Tester, SERIALNUMBER=TINPL-{company.VatIdNumber}, C=PL");
         await Get<ImportKsefCertificateAction>().ExecuteAsync(user.Id, "cert", cert.Export(X509ContentType.Pfx, "pfx"), "pfx", Pin, null, true, user.Id);
-        return new Party(company.Id, nip, user, key.ApiKey, key.ApiKeyId);
+        return new Party(company.Id, company.VatIdNumber, user, key.ApiKey, key.ApiKeyId);
     }
 }
 
@@ -70,8 +53,7 @@ public class ApiTests(ApiFixture fx) : IClassFixture<ApiFixture>
     }
 
     private static string Invoice(string seller, string buyer, string number) =>
-        File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Data", "fa3_sample.xml"))
-            .Replace("5252447513", seller).Replace("6772345191", buyer).Replace("FV/2026/02/001", number);
+        WebAppFactory.Sample().Replace("5252447513", seller).Replace("6772345191", buyer).Replace("FV/2026/02/001", number);
 
     /// <summary>The envelope, read without regard to property case; its data is returned.</summary>
     private static async Task<JsonElement> Body(HttpResponseMessage response, HttpStatusCode expected)
@@ -115,7 +97,7 @@ public class ApiTests(ApiFixture fx) : IClassFixture<ApiFixture>
     {
         var a = Client(fx.A, pin: true);
         var number = Number();
-        var xml = Invoice(fx.A.Nip, ApiFixture.NewNip(), number);
+        var xml = Invoice(fx.A.Nip, WebAppFactory.NewNip(), number);
 
         var validation = await Body(await a.PostAsJsonAsync("/api/v1/invoices/validate", new { direction = "out", xml }), HttpStatusCode.OK);
         Assert.True(validation.GetProperty("isValid").GetBoolean(), validation.ToString());
@@ -124,7 +106,7 @@ public class ApiTests(ApiFixture fx) : IClassFixture<ApiFixture>
         Assert.Equal(number, created.GetProperty("invoiceNumber").GetString());
         var duplicate = await a.PostAsJsonAsync("/api/v1/invoices/out/send/local", new { xml });
         Assert.Equal("DUPLICATE_INVOICE_NUMBER", await Error(duplicate, HttpStatusCode.Conflict));
-        await Body(await a.PostAsJsonAsync("/api/v1/invoices/out/send/local", new { xml = Invoice(fx.A.Nip, ApiFixture.NewNip(), Number()) }), HttpStatusCode.OK);
+        await Body(await a.PostAsJsonAsync("/api/v1/invoices/out/send/local", new { xml = Invoice(fx.A.Nip, WebAppFactory.NewNip(), Number()) }), HttpStatusCode.OK);
 
         var sent = await Body(await a.PostAsJsonAsync("/api/v1/invoices/out/send/ksef", new { invoiceNumber = number }), HttpStatusCode.OK);
         var ksefNumber = sent.GetProperty("ksefReferenceNumber").GetString();

@@ -9,6 +9,7 @@ using Jallevio.Domain.Account;
 using Jallevio.Domain.Company;
 using Jallevio.Web.Services;
 using Microsoft.AspNetCore.Components.Authorization;
+using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Jallevio.Tests;
@@ -131,6 +132,19 @@ public class CompanyJobsTests(WebAppFactory factory) : IClassFixture<WebAppFacto
     }
 
     [Fact]
+    public async Task AddCompany_ForAnOwnerMissingFromTheUsers_RollsBackTheCompany()
+    {
+        var orphan = new Company { CompanyName = "Rolled back", VatIdNumber = "PL5260250274" };
+        await using (var scope = factory.Services.CreateAsyncScope())
+            await Assert.ThrowsAsync<DbUpdateException>(() => Get<AddNewCompanyWithUserAsOwnerAction>(scope)
+                .ExecuteAsync(orphan, new ApplicationUser { Id = Guid.NewGuid().ToString() }));
+
+        Assert.NotEqual(0, orphan.Id);
+        await using var fresh = factory.Services.CreateAsyncScope();
+        Assert.Null(await Get<GetCompanyByIdAction>(fresh).ExecuteAsync(orphan.Id));
+    }
+
+    [Fact]
     public async Task DeleteCompany_TakesItOffTheOwnersList()
     {
         var owner = await factory.CreateUserAsync();
@@ -180,6 +194,8 @@ public class CompanyJobsTests(WebAppFactory factory) : IClassFixture<WebAppFacto
         var mail = Assert.Single(Directory.GetFiles(factory.MailDirectory, "*.eml"), f => File.ReadAllText(f).Contains(email));
         var body = WebUtility.HtmlDecode(EmailTests.ReadEmlBody(mail));
         Assert.Contains(invitation.InvitationPIN, body);
+        Assert.Contains(owner.ProfileName!, body);
+        Assert.DoesNotContain("{", body);
         Assert.Contains($"/account/companies/users/accept?invitationCode={invitation.InvitationCode}&invitationPIN={invitation.InvitationPIN}", body);
 
         await Get<CancelCompanyInvitationById>(scope).ExecuteAsync(invitation.Id);

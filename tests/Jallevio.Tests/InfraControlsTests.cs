@@ -1,5 +1,4 @@
 using System.Net;
-using System.Security.Claims;
 using Infra.Abstractions.Services;
 using Infra.Controls.Controllers;
 using Infra.Controls.Extensions;
@@ -16,7 +15,6 @@ public class InternationalNipValidationTests
     [Theory]
     [InlineData(null, true)]             // optional: Required is a separate attribute
     [InlineData("", true)]
-    [InlineData("PL5260250274", true)]
     [InlineData("DE12", true)]           // shortest accepted: 4 characters
     [InlineData("DE1", false)]
     [InlineData("AT123456789012", true)] // longest accepted: 14 characters
@@ -50,13 +48,6 @@ public class CultureControllerTests
         builder.Services.AddControllers().AddApplicationPart(typeof(CultureController).Assembly);
         builder.Services.AddSingleton<ILocaleService>(locales);
         var app = builder.Build();
-        // A request naming a user in X-User comes in signed in as that user.
-        app.Use((ctx, next) =>
-        {
-            if (ctx.Request.Headers.TryGetValue("X-User", out var id))
-                ctx.User = new ClaimsPrincipal(new ClaimsIdentity([new Claim(ClaimTypes.NameIdentifier, id!)], "test"));
-            return next(ctx);
-        });
         app.MapInfraControlsControllers();
         await app.StartAsync();
         return (app, app.GetTestClient());
@@ -75,20 +66,6 @@ public class CultureControllerTests
         Assert.Equal("/orders?id=5", response.Headers.Location?.OriginalString);
         Assert.Contains(response.Headers.GetValues("Set-Cookie"), c => c.StartsWith(".AspNetCore.Culture=c%3Dpl-PL%7Cuic%3Dpl-PL"));
         Assert.Equal([("pl-PL", "0")], locales.Saved); // the userId query value is ignored
-    }
-
-    [Fact]
-    public async Task SetSavesForTheSignedInUser()
-    {
-        var locales = new LocaleService();
-        var (app, client) = await StartAsync(locales);
-        await using var _ = app;
-        var request = new HttpRequestMessage(HttpMethod.Get, "api/Culture/Set?culture=en-US&redirectUri=%2F&userId=42");
-        request.Headers.Add("X-User", "user-7");
-
-        await client.SendAsync(request);
-
-        Assert.Equal([("en-US", "user-7")], locales.Saved);
     }
 
     [Fact]

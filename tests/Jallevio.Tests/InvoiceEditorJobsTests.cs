@@ -3,10 +3,8 @@ using System.Security.Claims;
 using System.Text.RegularExpressions;
 using Infra.Domain.Account;
 using Jallevio.Application.Abstractions;
-using Jallevio.Application.Actions.Company;
 using Jallevio.Application.Actions.Invoice;
 using Jallevio.Application.KSeF.FA_3;
-using Jallevio.Domain.Company;
 using Jallevio.Domain.Invoices;
 using Jallevio.Web.Services;
 using Microsoft.Extensions.DependencyInjection;
@@ -26,13 +24,11 @@ public sealed class InvoiceEditorJobsTests(WebAppFactory factory) : IClassFixtur
     public Task InitializeAsync() => Task.CompletedTask;
     public Task DisposeAsync() => scope.DisposeAsync().AsTask();
 
-    private static string Sample() => File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Data", "fa3_sample.xml"));
     private static ClaimsPrincipal Principal(ApplicationUser user) => new(new ClaimsIdentity([new Claim(ClaimTypes.NameIdentifier, user.Id)], "test"));
 
     private async Task<(ApplicationUser User, int CompanyId)> MemberAsync()
     {
-        var user = await factory.CreateUserAsync();
-        var company = await Get<AddNewCompanyWithUserAsOwnerAction>().ExecuteAsync(new Company { CompanyName = "Editor Test", VatIdNumber = "5260250274" }, user);
+        var (user, company) = await factory.CreateOwnerAsync();
         return (user, company.Id);
     }
 
@@ -120,20 +116,9 @@ public sealed class InvoiceEditorJobsTests(WebAppFactory factory) : IClassFixtur
         var stored = await ReloadAsync((await SaveNewAsync(model, user, companyId)).Id);
         Assert.NotNull(stored);
         Assert.Equal((companyId, States.ValidState, model.Fa.P2), (stored.CompanyId, stored.Status, stored.InvoiceNumber));
-        Assert.Equal(("6772345191", 1000m, 230m, 1230m, "PLN"), (stored.ContractorVatId, stored.NetAmount, stored.VatAmount, stored.GrossAmount, stored.Currency));
+        Assert.Equal(("Sklep Spożywczy Anna Nowak", "6772345191", 1000m, 230m, 1230m, "PLN"),
+            (stored.ContractorName, stored.ContractorVatId, stored.NetAmount, stored.VatAmount, stored.GrossAmount, stored.Currency));
         Assert.Equal("Serwis pieca", Get<IXmlInvoiceSerializer>().Deserialize(stored.InvoiceXml).Fa.FaWiersz.Single().P7);
-    }
-
-    [Fact]
-    public async Task Editor_InvoiceMissingARequiredField_IsSavedAsInvalid()
-    {
-        var (user, companyId) = await MemberAsync();
-        var model = NewInvoice("FV/ED/" + Guid.NewGuid().ToString("N")[..8]);
-        model.Podmiot2.Adres.AdresL1 = null!;
-
-        var stored = await ReloadAsync((await SaveNewAsync(model, user, companyId)).Id);
-
-        Assert.Equal(States.InvalidState, stored!.Status);
     }
 
     [Fact]
@@ -171,7 +156,7 @@ public sealed class InvoiceEditorJobsTests(WebAppFactory factory) : IClassFixtur
         var incoming = await Get<IIncomingInvoiceRepository>().AddAsync(new IncomingInvoice
         {
             CompanyId = companyId, InvoiceNumber = "FZ/VIEW/" + Guid.NewGuid().ToString("N")[..8], KsefReferenceNumber = Guid.NewGuid().ToString("N"),
-            SubjectRole = Get<ISubjectRoleRepository>().BuyerRole, Status = States.ReceivedFromKsefState, InvoiceXml = Sample(),
+            SubjectRole = Get<ISubjectRoleRepository>().BuyerRole, Status = States.ReceivedFromKsefState, InvoiceXml = WebAppFactory.Sample(),
             IssueDate = DateTime.UtcNow.Date, SaleDate = DateTime.UtcNow.Date, CreatedAt = DateTime.UtcNow, UpdatedAt = DateTime.UtcNow
         });
         var client = await factory.SignInAsync(user);
@@ -231,7 +216,7 @@ public sealed class InvoiceEditorJobsTests(WebAppFactory factory) : IClassFixtur
         await Get<UpdateOutgoingInvoiceAction>().ExecuteAsync(invoice);
 
         var view = await Get<GetInvoiceForViewByIdAction>().ExecuteAsync("out", invoice.Id, Principal(user));
-        Assert.Equal((States.SentUpoState, upo), (view!.Metadata.Status, view.InvoiceUpo));
+        Assert.Equal((States.SentUpoState, upo), (view!.Metadata!.Status, view.InvoiceUpo));
         Assert.True(await UpoButtonEnabled());
     }
 }

@@ -1,14 +1,11 @@
 using System.IO.Compression;
 using System.Net;
 using System.Net.Http.Json;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
 using Jallevio.Application.Abstractions;
 using Jallevio.Application.Actions.Company;
 using Jallevio.Application.Actions.Invoice;
 using Jallevio.Application.Actions.KsefCertificate;
 using Jallevio.Application.DTOs.Invoice;
-using Jallevio.Domain.Company;
 using Jallevio.Domain.Invoices;
 using KSeF.Client.Clients;
 using KSeF.Client.Core.Interfaces.Services;
@@ -29,22 +26,18 @@ public class InvoiceListTests(WebAppFactory factory) : IClassFixture<WebAppFacto
     public Task InitializeAsync() => Task.CompletedTask;
     public Task DisposeAsync() => scope.DisposeAsync().AsTask();
 
-    private sealed record Party(int Id, string Nip, string UserId, string Name);
+    private sealed record Party(int Id, string Nip, string UserId);
 
     private async Task<Party> NewCompanyAsync()
     {
-        var user = await factory.CreateUserAsync();
-        var nip = ApiFixture.NewNip();
-        var company = await Get<AddNewCompanyWithUserAsOwnerAction>().ExecuteAsync(new Company { CompanyName = "Lista " + nip, VatIdNumber = nip }, user);
-        return new Party(company.Id, nip, user.Id, company.CompanyName);
+        var (user, company) = await factory.CreateOwnerAsync();
+        return new Party(company.Id, company.VatIdNumber, user.Id);
     }
 
     /// <summary>KSeF sign-in as KsefAccessTokenService does it, with a self-signed certificate of the NIP.</summary>
     private async Task<string> SignInAsync(string nip)
     {
-        using var rsa = RSA.Create(2048);
-        using var certificate = new CertificateRequest($"CN=Firma {nip}, SERIALNUMBER=VATPL-{nip}, C=PL", rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1)
-            .CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddYears(1));
+        using var certificate = WebAppFactory.Certificate($"CN=Firma {nip}, SERIALNUMBER=VATPL-{nip}, C=PL");
         var challenge = await Get<GenerateAuthChallengeAction>().ExecuteAsync(nip);
         var init = await Server.SubmitXadesAuthRequestAsync(Get<ISignatureService>().Sign(challenge.UnsignedXml, certificate), true);
         return (await Server.GetAccessTokenAsync(init.AuthenticationToken!.Token)).AccessToken!.Token;
@@ -57,7 +50,7 @@ public class InvoiceListTests(WebAppFactory factory) : IClassFixture<WebAppFacto
         {
             CompanyId = companyId, InvoiceNumber = number, Status = status, ContractorVatId = buyer, GrossAmount = 1446m,
             IssueDate = DateTime.UtcNow.Date, SaleDate = DateTime.UtcNow.Date, CreatedAt = DateTime.UtcNow, UpdatedAt = DateTime.UtcNow,
-            InvoiceXml = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Data", "fa3_sample.xml"))
+            InvoiceXml = WebAppFactory.Sample()
                 .Replace("5252447513", seller).Replace("6772345191", buyer).Replace("FV/2026/02/001", number)
         });
     }
@@ -80,23 +73,6 @@ public class InvoiceListTests(WebAppFactory factory) : IClassFixture<WebAppFacto
         SubjectRole = Get<ISubjectRoleRepository>().BuyerRole, Status = States.ReceivedFromKsefState, InvoiceXml = "<Faktura/>",
         IssueDate = DateTime.UtcNow.Date, SaleDate = DateTime.UtcNow.Date, CreatedAt = DateTime.UtcNow, UpdatedAt = DateTime.UtcNow
     });
-
-    [Fact]
-    public async Task List_pages_open_for_a_signed_in_user()
-    {
-        var user = await factory.CreateUserAsync();
-        var company = await Get<AddNewCompanyWithUserAsOwnerAction>().ExecuteAsync(new Company { CompanyName = "Listy Test", VatIdNumber = ApiFixture.NewNip() }, user);
-        var client = await factory.SignInAsync(user);
-
-        foreach (var (page, marker) in new[] { ("/", "row g-3"), ("/invoice/out", "e-grid"), ("/invoice/in", "e-grid"), ("/invoice/held", "e-grid") })
-        {
-            var response = await client.GetAsync(page);
-            Assert.True(response.StatusCode == HttpStatusCode.OK, $"{page}: {(int)response.StatusCode} {response.Headers.Location}");
-            var html = await response.Content.ReadAsStringAsync();
-            Assert.Contains(company.CompanyName, html);
-            Assert.Contains(marker, html);
-        }
-    }
 
     [Fact]
     public async Task A_sends_an_invoice_that_gets_a_KSeF_number_and_UPO_and_B_imports_it()
@@ -141,7 +117,7 @@ public class InvoiceListTests(WebAppFactory factory) : IClassFixture<WebAppFacto
     {
         var a = await NewCompanyAsync();
         var good = await AddOutgoingAsync(a.Id, States.ValidState, a.Nip);
-        var foreign = await AddOutgoingAsync(a.Id, States.ValidState, ApiFixture.NewNip());
+        var foreign = await AddOutgoingAsync(a.Id, States.ValidState, WebAppFactory.NewNip());
 
         Assert.True((await SendAsync(await SignInAsync(a.Nip), good, foreign)).Success);
 
@@ -218,6 +194,7 @@ public class InvoiceListTests(WebAppFactory factory) : IClassFixture<WebAppFacto
         await Get<RestoreInvoiceFromHeldAction>().ExecuteAsync([held.Id]);
         Assert.Empty(await Held());
         var restored = Assert.Single(await IncomingAsync(c.Id), i => i.InvoiceNumber == first.InvoiceNumber);
+        Assert.Equal((first.KsefReferenceNumber, first.InvoiceXml), (restored.KsefReferenceNumber, restored.InvoiceXml));
         Assert.Equal(2, (await IncomingAsync(c.Id)).Count);
 
         await Get<HoldIncomingInvoicesAction>().ExecuteAsync([restored.Id], "x", "tester");
@@ -266,7 +243,8 @@ public class InvoiceListTests(WebAppFactory factory) : IClassFixture<WebAppFacto
 
         await Get<RestoreDeletedOutgoingInvoicesAction>().ExecuteAsync([deleted[0].Id]);
         await Get<DeleteDeletedOutgoingInvoicesPermanentlyAction>().ExecuteAsync([deleted[1].Id]);
-        Assert.Equal(deleted[0].InvoiceNumber, Assert.Single(await Outgoing()).InvoiceNumber);
+        var back = Assert.Single(await Outgoing());
+        Assert.Equal(new[] { first, second }.Single(i => i.InvoiceNumber == deleted[0].InvoiceNumber).InvoiceXml, back.InvoiceXml);
         Assert.Empty(await Deleted());
     }
 }

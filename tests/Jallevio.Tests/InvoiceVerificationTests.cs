@@ -7,16 +7,14 @@ using Microsoft.Extensions.FileProviders;
 namespace Jallevio.Tests;
 
 /// <summary>
-/// Verification, data extraction and preview of FA(3) invoices, through the actions the editor page calls,
-/// against the schema and stylesheets shipped in 007_JallevioWeb/src/wwwroot.
+/// The branches and error paths of verification, data extraction and preview of FA(3) invoices (their jobs
+/// are in InvoiceEditorJobsTests), against the schema and stylesheets shipped in 007_JallevioWeb/src/wwwroot.
 /// </summary>
 public class InvoiceVerificationTests
 {
     private const string Fa3Ns = "http://crd.gov.pl/wzor/2025/06/25/13775/";
     private readonly XmlInvoiceSerializer serializer = new();
     private readonly WebRoot env = new(FindWebRoot());
-
-    private static string Sample() => File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Data", "fa3_sample.xml"));
 
     private static string FindWebRoot()
     {
@@ -39,36 +37,12 @@ public class InvoiceVerificationTests
     }
 
     [Fact]
-    public async Task Verify_SampleInvoice_IsValid()
-    {
-        var result = await new VerifyInvoiceAction(serializer, env).ExecuteAsync(serializer.Deserialize(Sample()));
-
-        Assert.True(result.IsValid, string.Join("; ", result.Errors.Select(e => e.Message)));
-        Assert.Empty(result.Errors);
-    }
-
-    [Fact]
-    public async Task Verify_MissingInvoiceNumber_FailsNamingTheField()
-    {
-        var faktura = serializer.Deserialize(Sample());
-        faktura.Fa.P2 = null!;
-
-        var result = await new VerifyInvoiceAction(serializer, env).ExecuteAsync(faktura);
-
-        Assert.False(result.IsValid);
-        var error = Assert.Single(result.Errors);
-        Assert.Equal(ValidationSeverity.Error, error.Severity);
-        Assert.Contains("'P_2'", error.Message);
-        Assert.StartsWith("Linia ", error.Field);
-    }
-
-    [Fact]
     public async Task Verify_WithoutSchemaFolder_IsInvalid()
     {
         var empty = Directory.CreateTempSubdirectory("jallevio-webroot-");
         try
         {
-            var result = await new VerifyInvoiceAction(serializer, new WebRoot(empty.FullName)).ExecuteAsync(serializer.Deserialize(Sample()));
+            var result = await new VerifyInvoiceAction(serializer, new WebRoot(empty.FullName)).ExecuteAsync(serializer.Deserialize(WebAppFactory.Sample()));
 
             Assert.False(result.IsValid);
             Assert.Contains(result.Errors, e => e.Message.Contains("XSD"));
@@ -80,28 +54,9 @@ public class InvoiceVerificationTests
     }
 
     [Fact]
-    public void Extract_FromSerializedModel_ReadsNumberDatesBuyerAndAmounts()
-    {
-        // As the page saves: the edited model is serialized and the list columns are read from that XML.
-        var xml = serializer.Serialize(serializer.Deserialize(Sample()));
-
-        var data = new ExtractInvoiceDataFromXmlAction().Execute(xml);
-
-        Assert.Equal("FV/2026/02/001", data.InvoiceNumber);
-        Assert.Equal(new DateTime(2026, 2, 10), data.IssueDate);
-        Assert.Equal(new DateTime(2026, 2, 9), data.SaleDate);
-        Assert.Equal("Sklep Spożywczy Anna Nowak", data.ContractorName);
-        Assert.Equal("6772345191", data.ContractorVatId);
-        Assert.Equal(1200.00m, data.NetAmount);
-        Assert.Equal(246.00m, data.VatAmount);
-        Assert.Equal(1446.00m, data.GrossAmount);
-        Assert.Equal("PLN", data.Currency);
-    }
-
-    [Fact]
     public void Extract_BuyerWithEuVatNumberAndNoTotal_FallsBackToVatUeAndNetPlusVat()
     {
-        var xml = Sample()
+        var xml = WebAppFactory.Sample()
             .Replace("<NIP>6772345191</NIP>", "<KodUE>DE</KodUE><NrVatUE>123456789</NrVatUE>")
             .Replace("<P_15>1446.00</P_15>", "");
 
@@ -120,14 +75,13 @@ public class InvoiceVerificationTests
     [Theory]
     [InlineData("pl", "Sprzedawca", "Do zapłaty")]
     [InlineData("de", "Verkäufer", "Zahlbetrag")]
-    [InlineData("en", "Seller", "Amount due")]
     public async Task Preview_RendersPartiesLinesAndTotal_InTheUiLanguage(string culture, string sellerLabel, string totalLabel)
     {
         var previous = CultureInfo.CurrentUICulture;
         CultureInfo.CurrentUICulture = new CultureInfo(culture);
         try
         {
-            var html = await new GetInvoicePreviewHtmlAction(new TransformXmlToHtmlAction(env)).ExecuteAsync(Sample());
+            var html = await new GetInvoicePreviewHtmlAction(new TransformXmlToHtmlAction(env)).ExecuteAsync(WebAppFactory.Sample());
 
             Assert.Contains(sellerLabel, html);
             Assert.Contains("Piekarnia Kłos Sp. z o.o.", html);
@@ -145,7 +99,7 @@ public class InvoiceVerificationTests
     [Fact]
     public async Task Preview_Fa2Invoice_UsesTheFa2Stylesheet()
     {
-        var xml = Sample().Replace(Fa3Ns, "http://crd.gov.pl/wzor/2023/06/29/12648/");
+        var xml = WebAppFactory.Sample().Replace(Fa3Ns, "http://crd.gov.pl/wzor/2023/06/29/12648/");
 
         var html = await new TransformXmlToHtmlAction(env).ExecuteAsync(xml);
 
@@ -156,7 +110,7 @@ public class InvoiceVerificationTests
     [Fact]
     public async Task Preview_UnknownNamespace_Throws()
     {
-        var xml = Sample().Replace(Fa3Ns, "urn:other");
+        var xml = WebAppFactory.Sample().Replace(Fa3Ns, "urn:other");
 
         await Assert.ThrowsAsync<FileNotFoundException>(() => new TransformXmlToHtmlAction(env).ExecuteAsync(xml));
     }

@@ -10,8 +10,6 @@ public class InvoiceXmlSerializerTests
     private static readonly XNamespace Fa3 = "http://crd.gov.pl/wzor/2025/06/25/13775/";
     private readonly XmlInvoiceSerializer serializer = new();
 
-    private static string Sample() => File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Data", "fa3_sample.xml"));
-
     // Every element value and attribute, keyed by its path, in document order.
     private static List<string> Leaves(XDocument doc) => doc.Descendants()
         .SelectMany(e => e.Attributes().Where(a => !a.IsNamespaceDeclaration).Select(a => $"{PathOf(e)}@{a.Name.LocalName}={a.Value}")
@@ -23,7 +21,7 @@ public class InvoiceXmlSerializerTests
     [Fact]
     public void Sample_RoundTrips_WithAllValuesKept()
     {
-        var xml = Sample();
+        var xml = WebAppFactory.Sample();
 
         var faktura = serializer.Deserialize(xml);
         Assert.Equal("FV/2026/02/001", faktura.Fa.P2);
@@ -41,7 +39,7 @@ public class InvoiceXmlSerializerTests
     [Fact]
     public void EnumValues_SerializeToSchemaCodes()
     {
-        var faktura = serializer.Deserialize(Sample());
+        var faktura = serializer.Deserialize(WebAppFactory.Sample());
         faktura.Fa.KodWaluty = TKodWaluty.EUR;
         faktura.Fa.RodzajFaktury = TRodzajFaktury.KOR_ZAL;
         faktura.Fa.FaWiersz[0].P12 = TStawkaPodatku.Rate0KR;

@@ -1,6 +1,10 @@
 using System.Net;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text.RegularExpressions;
 using Infra.Domain.Account;
+using Jallevio.Application.Actions.Company;
+using Jallevio.Domain.Company;
 using Jallevio.Infrastructure.Data;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Identity;
@@ -56,6 +60,39 @@ public class WebAppFactory : WebApplicationFactory<Program>
         Assert.True(result.Succeeded, string.Join("; ", result.Errors.Select(e => e.Description)));
         return user;
     }
+
+    /// <summary>A confirmed user and a company they own, with a fresh valid NIP.</summary>
+    public async Task<(ApplicationUser User, Company Company)> CreateOwnerAsync()
+    {
+        var user = await CreateUserAsync();
+        var nip = NewNip();
+        await using var scope = Services.CreateAsyncScope();
+        return (user, await scope.ServiceProvider.GetRequiredService<AddNewCompanyWithUserAsOwnerAction>()
+            .ExecuteAsync(new Company { CompanyName = "Firma " + nip, VatIdNumber = nip }, user));
+    }
+
+    /// <summary>A random NIP with a valid check digit.</summary>
+    public static string NewNip()
+    {
+        int[] w = [6, 5, 7, 2, 3, 4, 5, 6, 7];
+        while (true)
+        {
+            var d = Enumerable.Range(0, 9).Select(i => i == 0 ? Random.Shared.Next(1, 10) : Random.Shared.Next(10)).ToArray();
+            var check = d.Select((x, i) => x * w[i]).Sum() % 11;
+            if (check < 10) return string.Concat(d) + check;
+        }
+    }
+
+    /// <summary>A self-signed certificate with its key, e.g. "CN=X, SERIALNUMBER=PNOPL-pesel, C=PL".</summary>
+    public static X509Certificate2 Certificate(string subject)
+    {
+        using var rsa = RSA.Create(2048);
+        return new CertificateRequest(subject, rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1)
+            .CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddYears(1));
+    }
+
+    /// <summary>The sample FA(3) invoice in Data/fa3_sample.xml.</summary>
+    public static string Sample() => File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Data", "fa3_sample.xml"));
 
     /// <summary>A client without automatic redirects, signed in through the login page's form post.</summary>
     public async Task<HttpClient> SignInAsync(ApplicationUser user, string password = "Test1234!")
