@@ -52,6 +52,7 @@ services.AddTransient<ICompanyEmailSender, CompanyEmailSender>();
 services.AddScoped<CompanyService>();
 services.AddScoped<AuthorizationService>();
 services.AddScoped<ILocaleService, LocaleService>();
+services.AddScoped<Microsoft.AspNetCore.Components.Server.Circuits.CircuitHandler, Jallevio.Web.Components.Layout.CompanyCircuitHandler>();
 
 services.AddScoped<IApiKeyService, ApiKeyService>();
 services.AddScoped<ICompanyContextAccessor, CompanyContextAccessor>();
