@@ -18,4 +18,9 @@ public interface IKsefAccessTokenService
         int companyId,
         string pin,
         CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// Signs in with a challenge that the caller has already signed.
+    /// </summary>
+    Task<KsefAccessTokenResult> AuthenticateSignedAsync(string signedXml, CancellationToken cancellationToken = default);
 }

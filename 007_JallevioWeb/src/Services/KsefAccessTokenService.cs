@@ -76,6 +76,14 @@ public class KsefAccessTokenService : IKsefAccessTokenService
 
         var signedXml = signatureService.Sign(authChallengeResult.UnsignedXml, certificateForSigning);
 
+        return await AuthenticateSignedAsync(signedXml, cancellationToken);
+    }
+
+    /// <summary>
+    /// Submits an already signed challenge, waits for its status and returns the issued tokens.
+    /// </summary>
+    public async Task<KsefAccessTokenResult> AuthenticateSignedAsync(string signedXml, CancellationToken cancellationToken = default)
+    {
         var initResponse = await ksefClient.SubmitXadesAuthRequestAsync(signedXml, true, cancellationToken);
 
         // Both values are required by the status poll and the token request below, so a missing
@@ -92,7 +100,7 @@ public class KsefAccessTokenService : IKsefAccessTokenService
         if (authStatusResponse is null || authStatusResponse.Status?.Code != 200)
         {
             throw new InvalidOperationException(
-                $"Authentication failed. {authStatusResponse?.Status?.Description ?? "Unknown error."}");
+                $"Authentication failed. {authStatusResponse?.Status?.Description ?? "Unknown error."} {string.Join(" ", authStatusResponse?.Status?.Details ?? [])}");
         }
 
         var accessTokenResponse = await ksefClient.GetAccessTokenAsync(initResponse.AuthenticationToken.Token, cancellationToken);
