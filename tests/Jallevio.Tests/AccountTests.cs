@@ -62,6 +62,23 @@ public class AccountTests(WebAppFactory factory) : IClassFixture<WebAppFactory>
     }
 
     [Fact]
+    public async Task Register_InPolish_MailsThePolishTemplateWithItsLetters()
+    {
+        var client = NewClient();
+        var email = $"{Guid.NewGuid():N}@test.local";
+        await client.GetAsync("api/Culture/Set?culture=pl-PL&redirectUri=%2F");
+
+        await PostFormAsync(client, "/Account/Register", new()
+        {
+            ["Input.Email"] = email, ["Input.ProfileName"] = "Jan Kowalski",
+            ["Input.Password"] = "Test1234!", ["Input.ConfirmPassword"] = "Test1234!"
+        });
+
+        var mail = Assert.Single(Directory.GetFiles(factory.MailDirectory, "*.eml"), f => File.ReadAllText(f).Contains(email));
+        Assert.Contains("Potwierdź swój adres e-mail", EmailTests.ReadEmlBody(mail));
+    }
+
+    [Fact]
     public async Task Login_WithOutsideReturnUrl_GoesHome()
     {
         var user = await factory.CreateUserAsync();

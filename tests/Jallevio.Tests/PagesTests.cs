@@ -1,4 +1,5 @@
 using System.Net;
+using System.Text.RegularExpressions;
 using Jallevio.Application.Actions.KsefCertificate;
 using Jallevio.Domain.KsefCertificate;
 using Microsoft.Extensions.DependencyInjection;
@@ -11,17 +12,21 @@ namespace Jallevio.Tests;
 /// </summary>
 public class PagesTests(WebAppFactory factory) : IClassFixture<WebAppFactory>
 {
+    private async Task<int> CreateCertificateAsync(string userId)
+    {
+        await using var scope = factory.Services.CreateAsyncScope();
+        return (await scope.ServiceProvider.GetRequiredService<CreateKsefCertificateAction>().ExecuteAsync(new KsefCertificate
+        {
+            ApplicationUserId = userId, CertificateName = "Test", CertificateType = "Authentication",
+            CertificateStatus = "Active", CreatedAt = DateTime.UtcNow, CreatedBy = userId
+        })).Id;
+    }
+
     [Fact]
     public async Task EveryPageOpensForSignedInUser()
     {
         var (user, company) = await factory.CreateOwnerAsync();
-        int certificateId;
-        await using (var scope = factory.Services.CreateAsyncScope())
-            certificateId = (await scope.ServiceProvider.GetRequiredService<CreateKsefCertificateAction>().ExecuteAsync(new KsefCertificate
-            {
-                ApplicationUserId = user.Id, CertificateName = "Test", CertificateType = "Authentication",
-                CertificateStatus = "Active", CreatedAt = DateTime.UtcNow, CreatedBy = user.Id
-            })).Id;
+        var certificateId = await CreateCertificateAsync(user.Id);
         var client = await factory.SignInAsync(user);
 
         string[] pages =
@@ -41,6 +46,21 @@ public class PagesTests(WebAppFactory factory) : IClassFixture<WebAppFactory>
             Assert.Contains("navbar", html);
             Assert.Contains(company.CompanyName, html);
         }
+    }
+
+    /// <summary>Its Change PIN button only works when the page runs on the server circuit, inside the page's own marker.</summary>
+    [Fact]
+    public async Task CertificateDetailsPageIsInteractive()
+    {
+        var (user, _) = await factory.CreateOwnerAsync();
+        var client = await factory.SignInAsync(user);
+
+        var html = await client.GetStringAsync($"/account/ksef-certificates/details/{await CreateCertificateAsync(user.Id)}");
+
+        var content = html.IndexOf("bi-arrow-left");
+        var start = html.LastIndexOf("<!--Blazor:{\"type\":\"server\"", content);
+        var prerenderId = Regex.Match(html[start..], "\"prerenderId\":\"([^\"]+)\"").Groups[1].Value;
+        Assert.True(html.IndexOf($"<!--Blazor:{{\"prerenderId\":\"{prerenderId}\"}}-->", start) > content);
     }
 
     [Fact]

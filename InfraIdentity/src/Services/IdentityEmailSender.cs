@@ -3,6 +3,7 @@ using Infra.Domain.Account;
 using Microsoft.AspNetCore.Identity;
 using Microsoft.Extensions.Configuration;
 using System.Net.Mail;
+using System.Text;
 
 namespace Infra.Identity.Services
 {
@@ -38,11 +39,13 @@ namespace Infra.Identity.Services
         private async Task SendAsync(string email, string subject, string templateName, string body, string placeholder, string value)
         {
             // The provider replaces the body only for names that have a template file; the others keep this one.
+            // UTF-8 is set first: an ASCII placeholder body would fix the encoding to ASCII for the template too.
             var message = new MailMessage
             {
                 From = new MailAddress(configuration["Smtp:FromEmail"]!),
                 Subject = subject,
                 IsBodyHtml = true,
+                BodyEncoding = Encoding.UTF8,
                 Body = body
             };
             message.To.Add(email);

@@ -228,6 +228,8 @@ public class ImportKsefCertificateForm : ComponentBase
         if (editForm != null && editForm.EditContext != null && editForm.EditContext.Validate())
         {
             await OnValidSubmitAsync();
+            // Called from outside the form, so its own message is rendered here.
+            StateHasChanged();
         }
     }
 

@@ -22,8 +22,14 @@ namespace Jallevio.Web.Components.Account.Pages;
 /// instead of binding CertificateId to zero.
 /// </summary>
 [Route("/account/ksef-certificates/details/{CertificateId:int}")]
+[KsefCertificateDetailsPage.ServerRenderModeAttribute]
 public class KsefCertificateDetailsPage : ComponentBase
 {
+    private sealed class ServerRenderModeAttribute : RenderModeAttribute
+    {
+        public override IComponentRenderMode Mode => RenderMode.InteractiveServer;
+    }
+
     private string message;
     private bool error;
 
