@@ -21,11 +21,21 @@ public class AccountTests(WebAppFactory factory) : IClassFixture<WebAppFactory>
     private static Task<HttpResponseMessage> LoginAsync(HttpClient client, string email, string password, string url = "/Account/Login") =>
         PostFormAsync(client, url, new() { ["Input.Email"] = email, ["Input.Password"] = password });
 
+    private static Task<HttpResponseMessage> RegisterAsync(HttpClient client, string email) =>
+        PostFormAsync(client, "/Account/Register", new()
+        {
+            ["Input.Email"] = email, ["Input.ProfileName"] = "Jan Kowalski",
+            ["Input.Password"] = "Test1234!", ["Input.ConfirmPassword"] = "Test1234!"
+        });
+
+    /// <summary>The decoded body of the only mail sent to the address.</summary>
+    private string MailBodyTo(string email) =>
+        EmailTests.ReadEmlBody(Assert.Single(Directory.GetFiles(factory.MailDirectory, "*.eml"), f => File.ReadAllText(f).Contains(email)));
+
     /// <summary>The path and query of the only link in the only mail sent to the address.</summary>
     private string LinkMailedTo(string email)
     {
-        var mail = Assert.Single(Directory.GetFiles(factory.MailDirectory, "*.eml"), f => File.ReadAllText(f).Contains(email));
-        var href = Regex.Match(EmailTests.ReadEmlBody(mail), "href=\"([^\"]+)\"").Groups[1].Value;
+        var href = Regex.Match(MailBodyTo(email), "href=\"([^\"]+)\"").Groups[1].Value;
         return new Uri(WebUtility.HtmlDecode(href)).PathAndQuery;
     }
 
@@ -35,11 +45,7 @@ public class AccountTests(WebAppFactory factory) : IClassFixture<WebAppFactory>
         var client = NewClient();
         var email = $"{Guid.NewGuid():N}@test.local";
 
-        var registered = await PostFormAsync(client, "/Account/Register", new()
-        {
-            ["Input.Email"] = email, ["Input.ProfileName"] = "Jan Kowalski",
-            ["Input.Password"] = "Test1234!", ["Input.ConfirmPassword"] = "Test1234!"
-        });
+        var registered = await RegisterAsync(client, email);
         Assert.Contains("check your e-mail to confirm", await registered.Content.ReadAsStringAsync());
         var confirmLink = LinkMailedTo(email);
 
@@ -68,14 +74,9 @@ public class AccountTests(WebAppFactory factory) : IClassFixture<WebAppFactory>
         var email = $"{Guid.NewGuid():N}@test.local";
         await client.GetAsync("api/Culture/Set?culture=pl-PL&redirectUri=%2F");
 
-        await PostFormAsync(client, "/Account/Register", new()
-        {
-            ["Input.Email"] = email, ["Input.ProfileName"] = "Jan Kowalski",
-            ["Input.Password"] = "Test1234!", ["Input.ConfirmPassword"] = "Test1234!"
-        });
+        await RegisterAsync(client, email);
 
-        var mail = Assert.Single(Directory.GetFiles(factory.MailDirectory, "*.eml"), f => File.ReadAllText(f).Contains(email));
-        Assert.Contains("Potwierdź swój adres e-mail", EmailTests.ReadEmlBody(mail));
+        Assert.Contains("Potwierdź swój adres e-mail", MailBodyTo(email));
     }
 
     [Fact]
