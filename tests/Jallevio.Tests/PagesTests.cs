@@ -1,7 +1,10 @@
+using System.Collections;
+using System.Globalization;
 using System.Net;
 using System.Text.RegularExpressions;
 using Jallevio.Application.Actions.KsefCertificate;
 using Jallevio.Domain.KsefCertificate;
+using Jallevio.Web.Locales;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Jallevio.Tests;
@@ -61,6 +64,35 @@ public class PagesTests(WebAppFactory factory) : IClassFixture<WebAppFactory>
         var start = html.LastIndexOf("<!--Blazor:{\"type\":\"server\"", content);
         var prerenderId = Regex.Match(html[start..], "\"prerenderId\":\"([^\"]+)\"").Groups[1].Value;
         Assert.True(html.IndexOf($"<!--Blazor:{{\"prerenderId\":\"{prerenderId}\"}}-->", start) > content);
+    }
+
+    [Fact]
+    public async Task PolishCulturePicked_PageShowsPolishTexts()
+    {
+        var (user, _) = await factory.CreateOwnerAsync();
+        var client = await factory.SignInAsync(user);
+        Assert.Contains("<h3>Invoices out</h3>", await client.GetStringAsync("/invoice/out"));
+
+        await client.GetAsync("/api/Culture/Set?culture=pl-PL&redirectUri=%2F");
+
+        Assert.Contains("<h3>Faktury sprzedażowe</h3>", WebUtility.HtmlDecode(await client.GetStringAsync("/invoice/out")));
+    }
+
+    /// <summary>A Polish value whose placeholders differ shows the wrong figure, or throws, when a page formats it.</summary>
+    [Fact]
+    public void EveryTextHasAPolishValueWithTheSamePlaceholders()
+    {
+        static Dictionary<string, string> Texts(string culture) => JallevioResource.ResourceManager
+            .GetResourceSet(CultureInfo.GetCultureInfo(culture), true, false)!.Cast<DictionaryEntry>()
+            .ToDictionary(e => (string)e.Key, e => (string)e.Value!);
+        static string Placeholders(string text) => string.Join(" ", Regex.Matches(text, @"\{\d+[^}]*\}").Select(m => m.Value).Order());
+        var polish = Texts("pl");
+
+        foreach (var (key, neutral) in Texts(""))
+        {
+            Assert.True(polish.TryGetValue(key, out var value) && value.Trim().Length > 0, $"{key} has no Polish value");
+            Assert.True(Placeholders(neutral) == Placeholders(value), $"{key}: '{value}' for '{neutral}'");
+        }
     }
 
     [Fact]
