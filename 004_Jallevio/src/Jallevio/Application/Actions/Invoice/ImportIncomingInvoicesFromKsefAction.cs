@@ -208,6 +208,7 @@ public class ImportIncomingInvoicesFromKsefAction
         };
 
         // Eksportuj faktury z obsługą rate limit
+        var exportRequestedAtUtc = DateTime.UtcNow;
         OperationResponse? exportResponse = null;
         const int maxRetries = 3;
         // There are up to 3 attempts, waiting the delay the service recommends after each
@@ -318,6 +319,7 @@ public class ImportIncomingInvoicesFromKsefAction
 
         var companyVatId = NormalizeVatId(company.VatIdNumber);
         var subjectRole = ResolveSubjectRole(subjectType);
+        var hadSaveError = false;
 
         foreach (var (ksefNumber, metadata) in metadataByKsefNumber)
         {
@@ -405,6 +407,7 @@ public class ImportIncomingInvoicesFromKsefAction
             catch (Exception)
             {
                 subjectResult.ErrorCount++;
+                hadSaveError = true;
             }
         }
 
@@ -412,11 +415,14 @@ public class ImportIncomingInvoicesFromKsefAction
         var continuationDate = statusResponse.Package.IsTruncated &&
                                statusResponse.Package.LastPermanentStorageDate.HasValue
             ? statusResponse.Package.LastPermanentStorageDate.Value.UtcDateTime
-            : DateTime.UtcNow;
+            : exportRequestedAtUtc;
 
         // This changes only the in-memory company. It is saved once by ExecuteAsync, together with
         // the last-import time, inside the same transaction.
-        UpdateContinuationDate(company, subjectType, continuationDate);
+        if (!hadSaveError)
+        {
+            UpdateContinuationDate(company, subjectType, continuationDate);
+        }
 
         return subjectResult;
     }
