@@ -122,7 +122,15 @@ public class SendInvoicesToKsefAction
             // closing.
             await ksefClient.CloseOnlineSessionAsync(sessionReferenceNumber, accessToken, cancellationToken);
 
-            await PerformImmediateStatusChecksAsync(invoices, accessToken, cancellationToken);
+            // The session is already closed here, so a failed or cancelled status check does not
+            // fail the batch; unfinished invoices are still handed to background monitoring.
+            try
+            {
+                await PerformImmediateStatusChecksAsync(invoices, accessToken, cancellationToken);
+            }
+            catch
+            {
+            }
 
             // Success means the session ran; individual invoices may still be in FailedInvoices.
             result.Success = true;
@@ -195,64 +203,69 @@ public class SendInvoicesToKsefAction
             return invoicesToCheck;
         }
 
-        var invoicesToCheck = await getPending();
-        if (invoicesToCheck.Count > 0)
+        try
         {
-            await refreshInvoiceKsefStatusAction.ExecuteAsync(invoicesToCheck, accessToken, cancellationToken);
-            invoicesToCheck = await getPending();
-        }
-
-        // Retries after 1 s, then 2 s and 2 s again, about 5 s of waiting in all, stopping early
-        // once nothing is pending.
-        if (pending.Count > 0)
-        {
-            await Task.Delay(1000, cancellationToken);
-            invoicesToCheck = await getPending();
-            
+            var invoicesToCheck = await getPending();
             if (invoicesToCheck.Count > 0)
             {
                 await refreshInvoiceKsefStatusAction.ExecuteAsync(invoicesToCheck, accessToken, cancellationToken);
                 invoicesToCheck = await getPending();
             }
-        }
 
-        if (pending.Count > 0)
-        {
-            await Task.Delay(2000, cancellationToken);
-            invoicesToCheck = await getPending();
-            
-            if (invoicesToCheck.Count > 0)
+            // Retries after 1 s, then 2 s and 2 s again, about 5 s of waiting in all, stopping early
+            // once nothing is pending.
+            if (pending.Count > 0)
             {
-                await refreshInvoiceKsefStatusAction.ExecuteAsync(invoicesToCheck, accessToken, cancellationToken);
+                await Task.Delay(1000, cancellationToken);
                 invoicesToCheck = await getPending();
-            }
-        }
 
-        if (pending.Count > 0)
-        {
-            await Task.Delay(2000, cancellationToken);
-            invoicesToCheck = await getPending();
-            
-            if (invoicesToCheck.Count > 0)
-            {
-                await refreshInvoiceKsefStatusAction.ExecuteAsync(invoicesToCheck, accessToken, cancellationToken);
-                invoicesToCheck = await getPending();
-            }
-        }
-
-        // Invoices still pending after the last check are queued for background monitoring with
-        // the same access token.
-        if (pending.Count > 0)
-        {
-            var monitoringRequests = pending
-                .Select(id => new InvoiceMonitoringRequest
+                if (invoicesToCheck.Count > 0)
                 {
-                    InvoiceId = id,
-                    AccessToken = accessToken
-                })
-                .ToList();
-            
-            invoiceStatusMonitoringService.EnqueueRange(monitoringRequests);
+                    await refreshInvoiceKsefStatusAction.ExecuteAsync(invoicesToCheck, accessToken, cancellationToken);
+                    invoicesToCheck = await getPending();
+                }
+            }
+
+            if (pending.Count > 0)
+            {
+                await Task.Delay(2000, cancellationToken);
+                invoicesToCheck = await getPending();
+
+                if (invoicesToCheck.Count > 0)
+                {
+                    await refreshInvoiceKsefStatusAction.ExecuteAsync(invoicesToCheck, accessToken, cancellationToken);
+                    invoicesToCheck = await getPending();
+                }
+            }
+
+            if (pending.Count > 0)
+            {
+                await Task.Delay(2000, cancellationToken);
+                invoicesToCheck = await getPending();
+
+                if (invoicesToCheck.Count > 0)
+                {
+                    await refreshInvoiceKsefStatusAction.ExecuteAsync(invoicesToCheck, accessToken, cancellationToken);
+                    invoicesToCheck = await getPending();
+                }
+            }
+        }
+        finally
+        {
+            // Invoices still pending after the last check, or when checking stops early, are
+            // queued for background monitoring with the same access token.
+            if (pending.Count > 0)
+            {
+                var monitoringRequests = pending
+                    .Select(id => new InvoiceMonitoringRequest
+                    {
+                        InvoiceId = id,
+                        AccessToken = accessToken
+                    })
+                    .ToList();
+
+                invoiceStatusMonitoringService.EnqueueRange(monitoringRequests);
+            }
         }
     }
 }
