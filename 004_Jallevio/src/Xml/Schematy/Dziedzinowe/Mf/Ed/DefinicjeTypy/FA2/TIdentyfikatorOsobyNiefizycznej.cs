@@ -85,7 +85,7 @@ namespace Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA2
             }
         }
 
-        [RegularExpression(@"(\d{9})|(\d{14})")]
+        [RegularExpression(@"(\d{14})|(\d{9})")]
         [Description("Numer REGON")]
         [XmlElement("REGON", Order = 2)]
         public string Regon
