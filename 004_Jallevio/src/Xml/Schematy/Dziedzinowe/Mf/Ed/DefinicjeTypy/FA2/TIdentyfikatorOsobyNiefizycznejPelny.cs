@@ -105,7 +105,7 @@ namespace Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA2
             }
         }
 
-        [RegularExpression(@"(\d{9})|(\d{14})")]
+        [RegularExpression(@"^((\d{9})|(\d{14}))$")]
         [Required(AllowEmptyStrings = true)]
         [Description("Numer REGON")]
         [XmlElement("REGON", Order = 3)]
