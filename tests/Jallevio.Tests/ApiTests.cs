@@ -7,6 +7,8 @@ using Jallevio.Application.Actions.Company;
 using Jallevio.Application.Actions.KsefCertificate;
 using Jallevio.Web.Api.Contracts;
 using Jallevio.Web.Api.Jobs;
+using Jallevio.Web.Services;
+using KSeF.Client.Core.Models.Invoices;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Jallevio.Tests;
@@ -56,6 +58,18 @@ public class ApiTests(ApiFixture fx) : IClassFixture<ApiFixture>
         WebAppFactory.Sample().Replace("5252447513", seller).Replace("6772345191", buyer).Replace("FV/2026/02/001", number);
 
     /// <summary>The envelope, read without regard to property case; its data is returned.</summary>
+    private static async Task<JsonElement> FinishedJobAsync(HttpClient client, string jobId)
+    {
+        JsonElement job = default;
+        for (var i = 0; i < 100; i++)
+        {
+            job = await Body(await client.GetAsync("/api/v1/jobs/" + jobId), HttpStatusCode.OK);
+            if (job.GetProperty("finishedAtUtc").ValueKind != JsonValueKind.Null) break;
+            await Task.Delay(100);
+        }
+        return job;
+    }
+
     private static async Task<JsonElement> Body(HttpResponseMessage response, HttpStatusCode expected)
     {
         var text = await response.Content.ReadAsStringAsync();
@@ -135,20 +149,26 @@ public class ApiTests(ApiFixture fx) : IClassFixture<ApiFixture>
         var b = Client(fx.B, pin: true);
         var import = new { groups = new[] { "subject2" }, overrideStartDates = new { subject2 = DateTime.UtcNow.AddDays(-1) } };
         var started = await Body(await b.PostAsJsonAsync("/api/v1/invoices/in/import", import), HttpStatusCode.Accepted);
-        var jobId = started.GetProperty("jobId").GetString();
+        var jobId = started.GetProperty("jobId").GetString()!;
 
-        JsonElement job = default;
-        for (var i = 0; i < 100; i++)
-        {
-            job = await Body(await b.GetAsync("/api/v1/jobs/" + jobId), HttpStatusCode.OK);
-            if (job.GetProperty("finishedAtUtc").ValueKind != JsonValueKind.Null) break;
-            await Task.Delay(100);
-        }
+        var job = await FinishedJobAsync(b, jobId);
         Assert.True(job.GetProperty("status").GetInt32() == (int)ApiJobStatus.Succeeded && job.GetProperty("processedCount").GetInt32() == 1, job.ToString());
         Assert.Equal("NOT_FOUND", await Error(await a.GetAsync("/api/v1/jobs/" + jobId), HttpStatusCode.NotFound));
 
         var again = await b.PostAsJsonAsync("/api/v1/invoices/in/import", import);
         Assert.Equal("KSEF_IMPORT_TOO_SOON", await Error(again, (HttpStatusCode)429));
+
+        // A job runs to its end after the request that started it has ended.
+        await using (var scope = fx.Factory.Services.CreateAsyncScope())
+        {
+            var auth = await scope.ServiceProvider.GetRequiredService<IKsefAccessTokenService>().AuthenticateAsync(fx.A.User.Id, fx.A.CompanyId, ApiFixture.Pin);
+            using var request = new CancellationTokenSource();
+            var laterJobId = await fx.Factory.Services.GetRequiredService<IImportJobService>().StartImportAsync(
+                fx.A.CompanyId, fx.A.User.Id, auth.AccessToken, null!, [InvoiceSubjectType.Subject2], request.Token);
+            request.Cancel();
+            var laterJob = await FinishedJobAsync(a, laterJobId.ToString());
+            Assert.True(laterJob.GetProperty("status").GetInt32() == (int)ApiJobStatus.Succeeded, laterJob.ToString());
+        }
 
         var list = (await Body(await b.GetAsync("/api/v1/invoices/in?group=subject2"), HttpStatusCode.OK)).GetProperty("invoices");
         var invoice = Assert.Single(list.EnumerateArray());

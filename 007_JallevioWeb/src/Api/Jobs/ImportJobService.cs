@@ -44,8 +44,8 @@ public class ImportJobService : IImportJobService
         // Fire and forget: the caller returns immediately and failures are recorded on the job,
         // not thrown to the caller.
         _ = Task.Run(
-            () => RunImportAsync(job.JobId, companyId, accessToken, startDates, subjectFilter, cancellationToken),
-            cancellationToken);
+            () => RunImportAsync(job.JobId, companyId, accessToken, startDates, subjectFilter, CancellationToken.None),
+            CancellationToken.None);
 
         return Task.FromResult(job.JobId);
     }
