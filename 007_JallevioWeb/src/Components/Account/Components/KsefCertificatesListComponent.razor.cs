@@ -74,14 +74,15 @@ public class KsefCertificatesListComponent : ComponentBase
             var uri = NavigationManager.ToAbsoluteUri(NavigationManager.Uri);
             var query = QueryHelpers.ParseQuery(uri.Query);
 
-            if (query.TryGetValue("Message", out var msgValue) && !string.IsNullOrWhiteSpace(msgValue))
+            await RefreshAsync();
+
+            if (!error && query.TryGetValue("Message", out var msgValue) && !string.IsNullOrWhiteSpace(msgValue))
             {
                 // The Message query value is shown in the status banner, so a link can prefill
-                // that text. A later successful RefreshAsync in this same method clears it again.
+                // that text. It is set after the initial RefreshAsync, which clears the message.
                 message = Uri.UnescapeDataString(msgValue!);
+                StateHasChanged();
             }
-
-            await RefreshAsync();
         }
     }
 
@@ -404,9 +405,8 @@ public class KsefCertificatesListComponent : ComponentBase
                 }
 
                 GridData = await GetKsefCertificatesList.ExecuteAsync(currentUser.Id);
-                // A successful refresh clears any message, including one read from the query
-                // string on first render. OnCertificateImportedAsync therefore sets its success
-                // text after refreshing, not before.
+                // A successful refresh clears any message. The first render and
+                // OnCertificateImportedAsync therefore set their text after refreshing, not before.
                 message = null;
                 error = false;
                 StateHasChanged();
