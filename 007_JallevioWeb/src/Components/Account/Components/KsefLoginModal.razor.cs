@@ -42,17 +42,20 @@ public class KsefLoginModal : ComponentBase
     private KsefLoginControl? loginControl;
     private List<KsefCertificateListItem> availableCertificates = [];
     private string nip = string.Empty;
+    private bool wasVisible;
 
     protected override async Task OnAfterRenderAsync(bool firstRender)
     {
         await base.OnAfterRenderAsync(firstRender);
 
-        // Data loads only on the first render, and only if the dialog is already visible then. A
-        // dialog opened later by flipping IsVisible renders with an empty NIP and certificate
-        // list.
-        if (firstRender && IsVisible)
+        // Data loads each time the dialog becomes visible, including when a parent opens it
+        // later by flipping IsVisible.
+        var opened = IsVisible && !wasVisible;
+        wasVisible = IsVisible;
+        if (opened)
         {
             await LoadDataAsync();
+            StateHasChanged();
         }
     }
 
@@ -140,10 +143,14 @@ public class KsefLoginModal : ComponentBase
         builder.AddComponentParameter(2, "IsModal", true);
         builder.AddComponentParameter(3, "ShowCloseIcon", true);
         builder.AddComponentParameter(4, "Visible", IsVisible);
-        // Closing through the dialog's own close icon updates only the local IsVisible and does
-        // not raise IsVisibleChanged, so a bound parent flag can stay true.
+        // Closing through the dialog's own close icon updates the local IsVisible and raises
+        // IsVisibleChanged, so a bound parent flag follows it.
         builder.AddComponentParameter(5, "VisibleChanged",
-            EventCallback.Factory.Create<bool>(this, (bool value) => IsVisible = value));
+            EventCallback.Factory.Create<bool>(this, async (bool value) =>
+            {
+                IsVisible = value;
+                await IsVisibleChanged.InvokeAsync(value);
+            }));
         builder.AddComponentParameter(6, "ChildContent", (RenderFragment)(dialogBuilder =>
         {
             dialogBuilder.OpenComponent<DialogTemplates>(7);
