@@ -225,7 +225,16 @@ public partial class CompaniesListComponent : ComponentBase
         // that case nothing is deleted.
         if (selectedCompany != null)
         {
-            await DeleteCompanyById.ExecuteAsync(selectedCompany.CompanyId);
+            try
+            {
+                await DeleteCompanyById.ExecuteAsync(selectedCompany.CompanyId);
+            }
+            catch (Exception ex)
+            {
+                Error = true;
+                Message = ex.Message;
+                return;
+            }
             // The second argument forces a full page load, so the list is fetched again without
             // the deleted company. The confirmation text travels in the query string to the
             // reloaded page.
