@@ -70,7 +70,7 @@ namespace Jallevio.Web.Components.Company.Components
         /// While the dialog is hidden, clears the form, error, key and copy message, so reopening
         /// starts with an empty form instead of the previously shown key. This depends on the
         /// parent passing IsVisible=false back in through its binding. Closing from the Syncfusion
-        /// close icon only sets the local field and does not raise IsVisibleChanged.
+        /// close icon sets the local field and also raises IsVisibleChanged.
         /// </summary>
         protected override async Task OnParametersSetAsync()
         {
@@ -200,7 +200,11 @@ namespace Jallevio.Web.Components.Company.Components
             builder.AddComponentParameter(3, "ShowCloseIcon", true);
             builder.AddComponentParameter(4, "Visible", IsVisible);
             builder.AddComponentParameter(5, "VisibleChanged",
-                EventCallback.Factory.Create<bool>(this, value => IsVisible = value));
+                EventCallback.Factory.Create<bool>(this, async value =>
+                {
+                    IsVisible = value;
+                    await IsVisibleChanged.InvokeAsync(value);
+                }));
             builder.AddAttribute(6, "ChildContent", (RenderFragment)BuildDialogBody);
             builder.CloseComponent();
         }
