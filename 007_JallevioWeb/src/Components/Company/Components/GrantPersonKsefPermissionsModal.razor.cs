@@ -43,6 +43,7 @@ public partial class GrantPersonKsefPermissionsModal : IDisposable
     private bool isLoadingUserPermissions = false;
     private bool isLoadingTargetPermissions = false;
     private bool isSubmitting = false;
+    private int targetLookupVersion = 0;
 
     private List<PersonalPermission>? userPermissions;
     private List<PersonPermission>? existingTargetPermissions;
@@ -151,6 +152,7 @@ public partial class GrantPersonKsefPermissionsModal : IDisposable
     private async Task OnIdentifierChanged(ChangedEventArgs args)
     {
         identifier = args.Value;
+        targetLookupVersion++;
         // The previous timer is disposed before validation, so an identifier that turns invalid
         // also cancels a lookup still pending for the earlier value.
         identifierDebounceTimer?.Dispose();
@@ -177,6 +179,7 @@ public partial class GrantPersonKsefPermissionsModal : IDisposable
     {
         if (string.IsNullOrWhiteSpace(identifier) || !IsIdentifierValid()) { existingTargetPermissions = null; return; }
 
+        var lookupVersion = ++targetLookupVersion;
         isLoadingTargetPermissions = true;
         StateHasChanged();
 
@@ -195,12 +198,17 @@ public partial class GrantPersonKsefPermissionsModal : IDisposable
                 vatId = vatId[1..];
             if (string.IsNullOrEmpty(vatId)) return;
 
-            existingTargetPermissions = await GetPersonPermissionsByTarget.ExecuteAsync(
+            var targetPermissions = await GetPersonPermissionsByTarget.ExecuteAsync(
                 vatId, identifier, identifierType, accessToken);
+            // A response for an identifier that has since been edited is discarded.
+            if (lookupVersion != targetLookupVersion) return;
+            existingTargetPermissions = targetPermissions;
 
             // The ids are cleared before the new identifier is parsed, so submit never revokes
             // permissions belonging to a person looked up earlier.
             initiallyActivePermissionIds.Clear();
+            foreach (var key in selectedPermissions.Keys.ToList())
+                selectedPermissions[key] = false;
             if (existingTargetPermissions != null)
             {
                 foreach (var permission in existingTargetPermissions.Where(p => p.PermissionState == "Active"))
@@ -225,9 +233,16 @@ public partial class GrantPersonKsefPermissionsModal : IDisposable
                 }
             }
         }
-        catch (Exception)
+        catch (Exception ex)
         {
-            existingTargetPermissions = null;
+            if (lookupVersion == targetLookupVersion)
+            {
+                existingTargetPermissions = null;
+                initiallyActivePermissionIds.Clear();
+                foreach (var key in selectedPermissions.Keys.ToList())
+                    selectedPermissions[key] = false;
+                errorMessage = $"{Localizer["KsefPermissions_Grant_Error"]}: {ex.Message}";
+            }
         }
         finally
         {
