@@ -147,9 +147,17 @@ public class ViewApiKeyDialog : ComponentBase
         builder.AddComponentParameter(2, "IsModal", true);
         builder.AddComponentParameter(3, "ShowCloseIcon", true);
         builder.AddComponentParameter(4, "Visible", IsVisible);
-        // The close icon and the modal overlay update only the local IsVisible. IsVisibleChanged
-        // and OnClosed are not raised on this path, unlike with the Close button.
-        builder.AddComponentParameter(5, "VisibleChanged", EventCallback.Factory.Create<bool>(this, value => IsVisible = value));
+        // The close icon and the modal overlay close through OnClose, the same path as the Close
+        // button, so IsVisibleChanged and OnClosed are raised.
+        builder.AddComponentParameter(5, "VisibleChanged", EventCallback.Factory.Create<bool>(this, value =>
+        {
+            if (value)
+            {
+                IsVisible = true;
+                return Task.CompletedTask;
+            }
+            return OnClose();
+        }));
         builder.AddAttribute(6, "ChildContent", (RenderFragment)(dialog =>
         {
             dialog.OpenComponent<DialogTemplates>(7);
