@@ -277,13 +277,12 @@ namespace Jallevio.Web.Components.Invoice.Components.InvoiceEditor.FA3
             if (Model != null)
             {
                 // The editor needs an Adnotacje object to bind to, so one is created on demand.
-                // The model is re-subscribed so the new object gets a handler.
-                // Model.PropertyChanged then carries two references to OnModelPropertyChanged, and
-                // the Unsubscribe call in OnParametersSet or Dispose removes only one of them.
+                // Only the new object gets a handler, so Model.PropertyChanged keeps a single
+                // reference to OnModelPropertyChanged for Unsubscribe to remove.
                 if (Model.Adnotacje == null)
                 {
                     Model.Adnotacje = new FakturaFaAdnotacje();
-                    SubscribeToModel(Model);
+                    Model.Adnotacje.PropertyChanged += OnAdnotacjePropertyChanged;
                 }
 
                 // The options are checked in priority order. If several exemption fields are
