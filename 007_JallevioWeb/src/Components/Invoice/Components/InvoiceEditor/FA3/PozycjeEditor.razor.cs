@@ -236,9 +236,11 @@ public class PozycjeEditor : ComponentBase
             builder.CloseElement();
             builder.OpenElement(25, "select");
             builder.AddAttribute(26, "class", "form-select");
+            builder.AddAttribute(43, "value", wiersz.P12Z?.ToString() ?? string.Empty);
             // This parses the option value back into the enum. The empty "select" option fails to
             // parse, so choosing it clears P12Z to null.
             builder.AddAttribute(27, "onchange", EventCallback.Factory.Create<ChangeEventArgs>(this, e => OnZamowienieWierszVatChanged(e, wiersz)));
+            builder.SetUpdatesAttributeName("value");
             builder.OpenElement(28, "option");
             builder.AddAttribute(29, "value");
             builder.AddContent(30, Text("Invoice_SelectRate"));
