@@ -266,8 +266,8 @@ public class InvoiceViewPage : ComponentBase
         builder.AddContent(4, localizer["Invoice_PreviewInvoice"].Value);
         builder.CloseElement();
 
-        // The branches are exclusive, with loading first, then error. A later PDF or print error
-        // therefore replaces the whole invoice view with the alert.
+        // Loading shows only the spinner. Otherwise an error alert is shown above the invoice view,
+        // which stays rendered whenever the invoice has been loaded.
         if (_isLoading)
         {
             builder.OpenElement(5, "div");
@@ -287,7 +287,7 @@ public class InvoiceViewPage : ComponentBase
             builder.AddContent(14, _errorMessage);
             builder.CloseElement();
         }
-        else if (_invoice != null)
+        if (!_isLoading && _invoice != null)
         {
             builder.OpenElement(15, "div");
             builder.AddAttribute(16, "class", "mb-3");
