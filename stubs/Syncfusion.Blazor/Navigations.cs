@@ -55,8 +55,15 @@ public class SfTab : SfOwner
 {
     [Parameter] public OverflowMode OverflowMode { get; set; }
     [Parameter] public RenderFragment? ChildContent { get; set; }
+    [Parameter] public int SelectedItem { get; set; }
 
-    private int _selected;
+    private int _selected, _given;
+
+    // A new index from the page opens that tab; the same index again keeps the user's choice.
+    protected override void OnParametersSet()
+    {
+        if (SelectedItem != _given) _selected = _given = SelectedItem;
+    }
 
     private async Task Select(int index)
     {

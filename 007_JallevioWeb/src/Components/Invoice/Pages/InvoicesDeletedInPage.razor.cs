@@ -61,12 +61,19 @@ public class InvoicesDeletedInPage : ComponentBase, IDisposable
     }
 
     /// <summary>
-    /// This is async void because it is an event handler: exceptions from the reload are not
-    /// observed by the raiser. The event may be raised outside the renderer's context.
+    /// This is async void because it is an event handler. The event may be raised outside the
+    /// renderer's context, so the reload runs through InvokeAsync and its error is shown as an alert.
     /// </summary>
     private async void OnCurrentCompanyChanged(object? sender, EventArgs e)
     {
-        await LoadInvoicesAsync();
+        try
+        {
+            await InvokeAsync(LoadInvoicesAsync);
+        }
+        catch (Exception ex)
+        {
+            await InvokeAsync(() => ShowAlert(ex.Message, success: false));
+        }
     }
 
     private async Task LoadInvoicesAsync()
@@ -113,8 +120,8 @@ public class InvoicesDeletedInPage : ComponentBase, IDisposable
 
     /// <summary>
     /// Selections are replaced with new lists rather than cleared, because the grid callbacks hand
-    /// over their own list instances. The active tab index is reset to 0 here, even though the tab
-    /// component's own selection may differ.
+    /// over their own list instances. The active tab index is reset to 0 here, and the tab
+    /// component is bound to that index, so the visible tab follows.
     /// </summary>
     private void ClearSelections()
     {
@@ -392,6 +399,7 @@ public class InvoicesDeletedInPage : ComponentBase, IDisposable
 
         builder.OpenComponent<SfTab>(12);
         builder.AddComponentParameter(13, "OverflowMode", OverflowMode.MultiRow);
+        builder.AddComponentParameter(15, "SelectedItem", activeTabIndex);
         builder.AddAttribute(14, "ChildContent", (RenderFragment)RenderTabs);
         builder.CloseComponent();
 
