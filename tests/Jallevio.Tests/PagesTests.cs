@@ -5,6 +5,7 @@ using System.Text.RegularExpressions;
 using Jallevio.Application.Actions.KsefCertificate;
 using Jallevio.Domain.KsefCertificate;
 using Jallevio.Web.Locales;
+using Microsoft.AspNetCore.Hosting;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Jallevio.Tests;
@@ -49,6 +50,15 @@ public class PagesTests(WebAppFactory factory) : IClassFixture<WebAppFactory>
             Assert.Contains("navbar", html);
             Assert.Contains(company.CompanyName, html);
         }
+    }
+
+    /// <summary>A deployed program neither migrates nor makes the known test account from /TestSetup.</summary>
+    [Fact]
+    public async Task TestSetupDoesNothingInProduction()
+    {
+        using var production = factory.WithWebHostBuilder(b => b.UseEnvironment("Production"));
+        var html = await production.CreateClient().GetStringAsync("/TestSetup");
+        Assert.Contains("Test setup is not available in this environment.", html);
     }
 
     /// <summary>Its Change PIN button only works when the page runs on the server circuit, inside the page's own marker.</summary>

@@ -7,6 +7,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Identity;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Logging;
 using System.Threading.Tasks;
@@ -27,6 +28,9 @@ public class TestSetup : ComponentBase
     private ILogger<TestSetup> Logger { get; set; } = null!;
 
     [Inject]
+    private IHostEnvironment HostEnvironment { get; set; } = null!;
+
+    [Inject]
     private IStringLocalizer<JallevioResource> localizer { get; set; } = null!;
 
     private bool IsBusy = true;
@@ -36,6 +40,13 @@ public class TestSetup : ComponentBase
     protected override async Task OnInitializedAsync()
     {
         Message = string.Empty;
+
+        if (HostEnvironment.IsProduction())
+        {
+            Message = "Test setup is not available in this environment.";
+            IsBusy = false;
+            return;
+        }
 
         try
         {
