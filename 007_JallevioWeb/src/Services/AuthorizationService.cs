@@ -98,7 +98,9 @@ public class AuthorizationService
     public async Task<bool> IsAuthorizedAsync(string function, Company company)
     {
         ApplicationUser? user = await GetApplicationUserAsync();
-        // Assumes a signed-in user; user is dereferenced without a null check.
+        // Without a signed-in user no function is authorized.
+        if (user == null)
+            return false;
         var companies = await companyService.GetCompaniesAsync(user.Id);
         var company_temp = companies.FirstOrDefault(c => c.CompanyId == company.Id);
 
