@@ -55,12 +55,19 @@ public class InvoicesDeletedOutPage :
     }
 
     /// <summary>
-    /// Event handlers must return void, so this is async void; an exception thrown by the reload is
-    /// not observed by the code that raised CurrentCompanyChanged.
+    /// Event handlers must return void, so this is async void; the reload runs through InvokeAsync
+    /// and an exception it throws is shown as an alert.
     /// </summary>
     private async void OnCurrentCompanyChanged(object? sender, EventArgs e)
     {
-        await LoadInvoicesAsync();
+        try
+        {
+            await InvokeAsync(LoadInvoicesAsync);
+        }
+        catch (Exception ex)
+        {
+            await InvokeAsync(() => ShowAlert(ex.Message, isSuccess: false));
+        }
     }
 
     private async Task LoadInvoicesAsync()
