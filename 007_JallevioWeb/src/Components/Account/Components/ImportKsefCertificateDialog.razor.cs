@@ -75,9 +75,13 @@ namespace Jallevio.Web.Components.Account.Components
             builder.AddComponentParameter(2, "IsModal", true);
             builder.AddComponentParameter(3, "ShowCloseIcon", true);
             builder.AddComponentParameter(4, "Visible", IsVisible);
-            // Updates only the local copy without notifying the parent; the parent is told through
-            // the close handlers instead.
-            builder.AddComponentParameter(5, "VisibleChanged", EventCallback.Factory.Create<bool>(this, value => { IsVisible = value; }));
+            // The close icon updates the local copy and notifies the parent, so a bound parent flag
+            // follows it.
+            builder.AddComponentParameter(5, "VisibleChanged", EventCallback.Factory.Create<bool>(this, async value =>
+            {
+                IsVisible = value;
+                await IsVisibleChanged.InvokeAsync(value);
+            }));
             builder.AddComponentParameter(6, "ChildContent", (RenderFragment)(dialogBuilder =>
             {
                 dialogBuilder.OpenComponent<DialogTemplates>(7);
