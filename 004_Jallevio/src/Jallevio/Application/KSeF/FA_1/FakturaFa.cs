@@ -144,7 +144,6 @@ namespace Jallevio.Application.KSeF.FA_1 {
 
         [Description("Data wystawienia, z zastrzeżeniem art. 106na ust. 1 ustawy")]
         [Required(AllowEmptyStrings=true)]
-        [RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
         [Range(typeof(DateTime), "2006-01-01", "2050-01-01", ConvertValueInInvariantCulture=true)]
         [XmlElement("P_1", Order=1, DataType="date")]
         public System.DateTime P1 {
@@ -239,7 +238,6 @@ namespace Jallevio.Application.KSeF.FA_1 {
         }
 
         [Description("Data dokonania lub zakończenia dostawy towarów lub wykonania usługi lub data otrzymania zapłaty, o której mowa w art. 106b ust. 1 pkt 4 ustawy, o ile taka data jest określona i różni się od daty wystawienia faktury. Pole wypełnia się w przypadku, gdy dla wszystkich pozycji faktury data jest wspólna")]
-        [RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
         [Range(typeof(DateTime), "2006-01-01", "2050-01-01", ConvertValueInInvariantCulture=true)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [NotMapped]

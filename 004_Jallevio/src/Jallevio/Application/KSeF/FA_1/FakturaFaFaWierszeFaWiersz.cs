@@ -79,7 +79,6 @@ namespace Jallevio.Application.KSeF.FA_1 {
 
         /// <remarks/>
         [System.ComponentModel.Description("Data dokonania lub zakończenia dostawy towarów lub wykonania usługi lub data otrzymania zapłaty, o której mowa w art. 106b ust. 1 pkt 4 ustawy, o ile taka data jest określona i różni się od daty wystawienia faktury. Pole wypełnia się dla przypadku, gdy dla poszczególnych pozycji faktury występują różne daty")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
         [System.ComponentModel.DataAnnotations.Range(typeof(System.DateTime), "2006-01-01", "2050-01-01", ConvertValueInInvariantCulture = true)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]

@@ -48,7 +48,6 @@ public class FakturaFaPlatnoscTerminyPlatnosci : System.ComponentModel.INotifyPr
         }
     }
     [Description("Termin płatności")]
-    [RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
     [Range(typeof(System.DateTime), "2016-07-01", "2050-01-01", ConvertValueInInvariantCulture = true)]
     [Required(AllowEmptyStrings=true)]
     [System.Xml.Serialization.XmlElementAttribute("TerminPlatnosci", Order=0, DataType="date")]

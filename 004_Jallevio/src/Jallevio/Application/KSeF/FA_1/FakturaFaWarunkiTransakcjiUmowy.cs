@@ -74,7 +74,6 @@ namespace Jallevio.Application.KSeF.FA_1
         /// FA_DataUmowy = Data umowy &lt;DataUmowy&gt; [0..1]
         /// </summary>
         [Description("Data umowy")]
-        [RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
         [Range(typeof(DateTime), "2016-07-01", "2050-01-01", ConvertValueInInvariantCulture=true)]
         [XmlElement("DataUmowy", Order=0, DataType="date")]
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -81,7 +81,6 @@ namespace Jallevio.Application.KSeF.FA_2 {
         /// </summary>
         [XmlElement("P_1", Order=1, DataType="date")]
         [Required(AllowEmptyStrings=true)]
-        [RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
         [Range(typeof(System.DateTime), "2006-01-01", "2050-01-01", ConvertValueInInvariantCulture=true)]
         [Description("Data wystawienia, z zastrzeżeniem art. 106na ust. 1 ustawy")]
         public System.DateTime P1 {
@@ -206,7 +205,6 @@ namespace Jallevio.Application.KSeF.FA_2 {
         /// Data dokonania lub zakończenia dostawy towarów lub wykonania usługi lub data otrzymania zapłaty, o której mowa w art. 106b ust. 1 pkt 4 ustawy, o ile taka data jest określona i różni się od daty wystawienia faktury. Pole wypełnia się w przypadku, gdy dla wszystkich pozycji faktury data jest wspólna
         /// </summary>
         [XmlElement("P_6", Order=5, DataType="date")]
-        [RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
         [Range(typeof(System.DateTime), "2006-01-01", "2050-01-01", ConvertValueInInvariantCulture=true)]
         [Description("Data dokonania lub zakończenia dostawy towarów lub wykonania usługi lub data otrzy" +
             "mania zapłaty, o której mowa w art. 106b ust. 1 pkt 4 ustawy, o ile taka data je" +

@@ -55,7 +55,6 @@ public class FakturaFaDaneFaKorygowanej : INotifyPropertyChanged
     }
 
     [Description("Data wystawienia faktury korygowanej")]
-    [RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
     [Range(typeof(System.DateTime), "2006-01-01", "2050-01-01", ConvertValueInInvariantCulture=true)]
     [Required(AllowEmptyStrings=true)]
     [XmlElement("DataWystFaKorygowanej", Order=0, DataType="date")]

@@ -71,7 +71,6 @@ namespace Jallevio.Application.KSeF.FA_2 {
         [XmlElement("DataZaplatyCzesciowej", Order=1, DataType="date")]
         [Required(AllowEmptyStrings=true)]
         [Range(typeof(System.DateTime), "2016-07-01", "2050-01-01", ConvertValueInInvariantCulture=true)]
-        [RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
         public System.DateTime DataZaplatyCzesciowej {
             get {
                 return this._dataZaplatyCzesciowej;

@@ -51,7 +51,6 @@ public class FakturaFaOkresFa : INotifyPropertyChanged
 
     [Description("Data początkowa okresu, którego dotyczy faktura")]
     [Required(AllowEmptyStrings=true)]
-    [RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
     [Range(typeof(System.DateTime), "2006-01-01", "2050-01-01", ConvertValueInInvariantCulture = true)]
     [XmlElement("P_6_Od", Order=0, DataType="date")]
     public DateTime P6Od
@@ -75,7 +74,6 @@ public class FakturaFaOkresFa : INotifyPropertyChanged
 
     [Description("Data końcowa okresu, którego dotyczy faktura - data dokonania lub zakończenia dostawy towarów lub wykonania usługi")]
     [Required(AllowEmptyStrings=true)]
-    [RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
     [Range(typeof(System.DateTime), "2006-01-01", "2050-01-01", ConvertValueInInvariantCulture = true)]
     [XmlElement("P_6_Do", Order=1, DataType="date")]
     public DateTime P6Do
@@ -196,7 +194,6 @@ public class FakturaFaPlatnosc : INotifyPropertyChanged
     [Description("Data zapłaty, jeśli do wystawienia faktury płatność została dokonana")]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [NotMapped]
-    [RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
     [Range(typeof(System.DateTime), "2016-07-01", "2050-01-01", ConvertValueInInvariantCulture = true)]
     [XmlElement("DataZaplaty", Order=1, DataType="date")]
     public DateTime DataZaplatyValue

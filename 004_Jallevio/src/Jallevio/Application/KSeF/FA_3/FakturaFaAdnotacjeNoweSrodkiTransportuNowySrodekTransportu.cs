@@ -92,7 +92,6 @@ namespace Jallevio.Application.KSeF.FA_3 {
         /// <remarks/>
         [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings=true)]
         [System.Xml.Serialization.XmlElementAttribute("P_22A", Order=0, DataType="date")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"((\d{4})-(\d{2})-(\d{2}))")]
         [System.ComponentModel.DataAnnotations.Range(typeof(System.DateTime), "2006-01-01", "2050-01-01", ConvertValueInInvariantCulture=true)]
         [System.ComponentModel.Description("Data dopuszczenia nowego środka transportu do użytku")]
         public System.DateTime P22A {

@@ -51,7 +51,6 @@ namespace Jallevio.Application.KSeF.FA_3 {
 		
 		[XmlElement("DataWystFaKorygowanej", Order=0, DataType="date")]
 		[Description("Data wystawienia faktury korygowanej")]
-		[RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
 		[Range(typeof(DateTime),"2006-01-01","2050-01-01", ConvertValueInInvariantCulture = true)]
 		[Required(AllowEmptyStrings=true)]
 		public DateTime DataWystFaKorygowanej {

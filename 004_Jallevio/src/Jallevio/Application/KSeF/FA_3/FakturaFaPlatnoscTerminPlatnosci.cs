@@ -26,7 +26,6 @@ namespace Jallevio.Application.KSeF.FA_3 {
 
         [System.ComponentModel.Description("Termin płatności")]
         [System.ComponentModel.DataAnnotations.Range(typeof(System.DateTime), "2016-07-01", "2050-01-01", ConvertValueInInvariantCulture=true)]
-        [System.ComponentModel.DataAnnotations.RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
         [System.Xml.Serialization.XmlElementAttribute("Termin", Order=0, DataType="date")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]

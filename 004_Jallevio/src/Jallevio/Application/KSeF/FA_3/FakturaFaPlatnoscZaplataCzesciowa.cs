@@ -38,7 +38,6 @@ namespace Jallevio.Application.KSeF.FA_3 {
 
         [System.ComponentModel.Description("Data zapłaty częściowej, jeśli do wystawienia faktury płatność częściowa została dokonana")]
         [System.ComponentModel.DataAnnotations.Range(typeof(System.DateTime), "2016-07-01", "2050-01-01", ConvertValueInInvariantCulture=true)]
-        [System.ComponentModel.DataAnnotations.RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
         [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
         [System.Xml.Serialization.XmlElementAttribute("DataZaplatyCzesciowej", Order=1, DataType="date")]
         public System.DateTime DataZaplatyCzesciowej { get { return this._dataZaplatyCzesciowej; } set { if((this._dataZaplatyCzesciowej.Equals(value) != true)) { this._dataZaplatyCzesciowej = value; OnPropertyChanged("DataZaplatyCzesciowej"); } } }

@@ -51,7 +51,6 @@ namespace Jallevio.Application.KSeF.FA_3
         [System.Xml.Serialization.XmlElementAttribute("DataUmowy", DataType="date", Order=0)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.ComponentModel.Description("Data umowy")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
         [System.ComponentModel.DataAnnotations.Range(typeof(System.DateTime), "1990-01-01", "2050-01-01", ConvertValueInInvariantCulture=true)]
         [System.ComponentModel.DataAnnotations.Schema.NotMapped()]
         public System.DateTime DataUmowyValue {

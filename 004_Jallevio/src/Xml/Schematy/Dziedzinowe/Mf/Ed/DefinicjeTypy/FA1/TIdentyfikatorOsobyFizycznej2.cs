@@ -106,7 +106,6 @@ public partial class TIdentyfikatorOsobyFizycznej2 : global::System.ComponentMod
     }
 
     /// <remarks/>
-    [global::System.ComponentModel.DataAnnotations.RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
     [global::System.ComponentModel.DataAnnotations.Range(typeof(System.DateTime), "1900-01-01", "2050-12-31", ConvertValueInInvariantCulture = true)]
     [global::System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
     [global::System.ComponentModel.DescriptionAttribute("Data urodzenia")]

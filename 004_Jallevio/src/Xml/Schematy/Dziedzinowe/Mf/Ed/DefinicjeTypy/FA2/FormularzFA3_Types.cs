@@ -675,7 +675,6 @@ namespace Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA2 {
         /// Data urodzenia osoby podlegającej identyfikacji. Pełna data w formacie "RRRR-MM-DD".
         /// </summary>
         [System.ComponentModel.Description("Data urodzenia")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
         [System.ComponentModel.DataAnnotations.Range(typeof(System.DateTime), "1900-01-01", "2050-12-31", ConvertValueInInvariantCulture=true)]
         [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
         [System.Xml.Serialization.XmlElementAttribute("DataUrodzenia", Order=3, DataType="date")]
@@ -888,7 +887,6 @@ namespace Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA2 {
         /// Data urodzenia osoby podlegającej identyfikacji. Pełna data w formacie "RRRR-MM-DD".
         /// </summary>
         [System.ComponentModel.Description("Data urodzenia")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
         [System.ComponentModel.DataAnnotations.Range(typeof(System.DateTime), "1900-01-01", "2050-12-31", ConvertValueInInvariantCulture=true)]
         [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
         [System.Xml.Serialization.XmlElementAttribute("DataUrodzenia", Order=4, DataType="date")]
@@ -1051,7 +1049,6 @@ namespace Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA2 {
         /// Data urodzenia osoby podlegającej identyfikacji. Pełna data w formacie "RRRR-MM-DD".
         /// </summary>
         [System.ComponentModel.Description("Data urodzenia")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("((\\d{4})-(\\d{2})-(\\d{2}))")]
         [System.ComponentModel.DataAnnotations.Range(typeof(System.DateTime), "1900-01-01", "2050-12-31", ConvertValueInInvariantCulture=true)]
         [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
         [System.Xml.Serialization.XmlElementAttribute("DataUrodzenia", Order=3, DataType="date")]

@@ -86,7 +86,6 @@ namespace Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA2
             }
         }
 
-        [RegularExpression(@"((\d{4})-(\d{2})-(\d{2}))")]
         [Range(typeof(DateTime), "1900-01-01", "2050-12-31", ConvertValueInInvariantCulture = true)]
         [Required(AllowEmptyStrings = true)]
         [Description("Data urodzenia [Date of Birth]")]
