@@ -134,7 +134,7 @@ namespace Jallevio.Application.KSeF.FA_1
         /// </summary>
         /// <remarks/>
         [Description("REGON")]
-        [RegularExpression("(\\d{9})|(\\d{14})")]
+        [RegularExpression("(\\d{14})|(\\d{9})")]
         [XmlElement("REGON", Order = 2)]
         public string Regon
         {

@@ -514,7 +514,7 @@ namespace Jallevio.Application.KSeF.FA_2 {
         /// </summary>
         /// <remarks/>
         [XmlElementAttribute("REGON", Order=2)]
-        [RegularExpression("(\\d{9})|(\\d{14})")]
+        [RegularExpression("(\\d{14})|(\\d{9})")]
         [Description("REGON")]
         public string Regon {
             [return: MaybeNull]

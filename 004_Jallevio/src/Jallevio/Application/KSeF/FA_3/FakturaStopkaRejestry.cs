@@ -107,7 +107,7 @@ public class FakturaStopkaRejestry : System.ComponentModel.INotifyPropertyChange
     }
     
     [System.ComponentModel.Description("REGON")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("(\\d{9})|(\\d{14})")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("(\\d{14})|(\\d{9})")]
     [System.Xml.Serialization.XmlElementAttribute("REGON", Order=2)]
     public string Regon
     {

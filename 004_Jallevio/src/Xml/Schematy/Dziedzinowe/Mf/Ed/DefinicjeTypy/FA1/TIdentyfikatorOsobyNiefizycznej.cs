@@ -92,7 +92,7 @@ public class TIdentyfikatorOsobyNiefizycznej : INotifyPropertyChanged {
 
     /// <remarks/>
     [XmlElement("REGON", Order = 2)]
-    [RegularExpression("(\\d{9})|(\\d{14})")]
+    [RegularExpression("(\\d{14})|(\\d{9})")]
     [Description("Numer REGON")]
     public string Regon {
         [return: MaybeNull]

@@ -116,7 +116,7 @@ public class TIdentyfikatorOsobyNiefizycznejPelny : INotifyPropertyChanged {
 
     /// <remarks/>
     [XmlElement("REGON", Order = 3)]
-    [RegularExpression("(\\d{9})|(\\d{14})")]
+    [RegularExpression("(\\d{14})|(\\d{9})")]
     [Required(AllowEmptyStrings = true)]
     [Description("Numer REGON")]
     public string Regon {

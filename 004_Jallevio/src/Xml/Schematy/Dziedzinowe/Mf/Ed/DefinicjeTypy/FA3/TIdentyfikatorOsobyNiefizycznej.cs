@@ -98,7 +98,7 @@ public class TIdentyfikatorOsobyNiefizycznej : INotifyPropertyChanged
     private String _pelnaNazwa;
     
     /// <summary>Numer REGON</summary>
-    [RegularExpression(@"(\d{9})|(\d{14})")]
+    [RegularExpression(@"(\d{14})|(\d{9})")]
     [Description("Numer REGON")]
     [XmlElement("REGON", Order = 2)]
     public String? Regon

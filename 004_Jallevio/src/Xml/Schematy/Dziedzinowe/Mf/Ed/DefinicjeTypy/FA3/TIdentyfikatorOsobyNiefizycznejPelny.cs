@@ -125,7 +125,7 @@ public class TIdentyfikatorOsobyNiefizycznejPelny : INotifyPropertyChanged
     private String _skroconaNazwa;
     
     /// <summary>Numer REGON</summary>
-    [RegularExpression(@"(\d{9})|(\d{14})")]
+    [RegularExpression(@"(\d{14})|(\d{9})")]
     [Required(AllowEmptyStrings = true)]
     [Description("Numer REGON")]
     [XmlElement("REGON", Order = 3)]
