@@ -3,4 +3,4 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/db.sh jallevio
-exec dotnet run --project 007_JallevioWeb/src --urls http://127.0.0.1:5080
+exec dotnet run --project JallevioWeb/src --urls http://127.0.0.1:5080

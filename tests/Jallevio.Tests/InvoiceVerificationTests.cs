@@ -8,7 +8,7 @@ namespace Jallevio.Tests;
 
 /// <summary>
 /// The branches and error paths of verification, data extraction and preview of FA(3) invoices (their jobs
-/// are in InvoiceEditorJobsTests), against the schema and stylesheets shipped in 007_JallevioWeb/src/wwwroot.
+/// are in InvoiceEditorJobsTests), against the schema and stylesheets shipped in JallevioWeb/src/wwwroot.
 /// </summary>
 public class InvoiceVerificationTests
 {
@@ -20,10 +20,10 @@ public class InvoiceVerificationTests
     {
         for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
         {
-            var path = Path.Combine(dir.FullName, "007_JallevioWeb", "src", "wwwroot");
+            var path = Path.Combine(dir.FullName, "JallevioWeb", "src", "wwwroot");
             if (Directory.Exists(path)) return path;
         }
-        throw new DirectoryNotFoundException("007_JallevioWeb/src/wwwroot");
+        throw new DirectoryNotFoundException("JallevioWeb/src/wwwroot");
     }
 
     private sealed class WebRoot(string path) : IWebHostEnvironment
