@@ -12,33 +12,33 @@ namespace Jallevio.Web.Components;
 
 public class Routes : ComponentBase
 {
-    protected override void BuildRenderTree(RenderTreeBuilder __builder)
+    protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
-        __builder.OpenComponent<global::Microsoft.AspNetCore.Components.Routing.Router>(0);
+        builder.OpenComponent<global::Microsoft.AspNetCore.Components.Routing.Router>(0);
         // Routable pages are looked up in the assembly that contains Program.
-        __builder.AddComponentParameter(1, "AppAssembly", (object)typeof(Program).Assembly);
-        __builder.AddAttribute(2, "Found", (global::Microsoft.AspNetCore.Components.RenderFragment<global::Microsoft.AspNetCore.Components.RouteData>)((routeData) => (__builder2) =>
+        builder.AddComponentParameter(1, "AppAssembly", typeof(Program).Assembly);
+        builder.AddAttribute(2, "Found", (global::Microsoft.AspNetCore.Components.RenderFragment<global::Microsoft.AspNetCore.Components.RouteData>)((routeData) => (found) =>
         {
-            __builder2.OpenComponent<global::Microsoft.AspNetCore.Components.Authorization.AuthorizeRouteView>(3);
-            __builder2.AddComponentParameter(4, "RouteData", (object)routeData);
+            found.OpenComponent<global::Microsoft.AspNetCore.Components.Authorization.AuthorizeRouteView>(3);
+            found.AddComponentParameter(4, "RouteData", routeData);
             // Pages that declare no layout of their own use MainLayout.
-            __builder2.AddComponentParameter(5, "DefaultLayout", (object)typeof(Layout.MainLayout));
+            found.AddComponentParameter(5, "DefaultLayout", typeof(Layout.MainLayout));
             // Users without access to a route are sent to the login page instead of seeing an
             // error.
-            __builder2.AddAttribute(6, "NotAuthorized", (global::Microsoft.AspNetCore.Components.RenderFragment<global::Microsoft.AspNetCore.Components.Authorization.AuthenticationState>)((context) => (__builder3) =>
+            found.AddAttribute(6, "NotAuthorized", (global::Microsoft.AspNetCore.Components.RenderFragment<global::Microsoft.AspNetCore.Components.Authorization.AuthenticationState>)((context) => (notAuthorized) =>
             {
-                __builder3.OpenComponent<global::Infra.Identity.Components.Account.Shared.RedirectToLogin>(7);
-                __builder3.CloseComponent();
+                notAuthorized.OpenComponent<global::Infra.Identity.Components.Account.Shared.RedirectToLogin>(7);
+                notAuthorized.CloseComponent();
             } ));
-            __builder2.CloseComponent();
-            __builder2.AddMarkupContent(8, "\r\n        ");
-            __builder2.OpenComponent<global::Microsoft.AspNetCore.Components.Routing.FocusOnNavigate>(9);
-            __builder2.AddComponentParameter(10, "RouteData", (object)routeData);
+            found.CloseComponent();
+            found.AddMarkupContent(8, "\r\n        ");
+            found.OpenComponent<global::Microsoft.AspNetCore.Components.Routing.FocusOnNavigate>(9);
+            found.AddComponentParameter(10, "RouteData", routeData);
             // After each navigation, focus moves to the first h1 on the new page.
-            __builder2.AddComponentParameter(11, "Selector", (object)"h1");
-            __builder2.CloseComponent();
+            found.AddComponentParameter(11, "Selector", "h1");
+            found.CloseComponent();
         } ));
-        __builder.CloseComponent();
+        builder.CloseComponent();
     }
     [global::Microsoft.AspNetCore.Components.InjectAttribute] private IStringLocalizer<Jallevio.Web.Locales.JallevioResource> localizer { get; set; } = default!;
     protected override async Task OnInitializedAsync()

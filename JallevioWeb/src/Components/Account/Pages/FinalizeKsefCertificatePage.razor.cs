@@ -23,29 +23,29 @@ public class FinalizeKsefCertificatePage : ComponentBase
     [Parameter]
     public string EnrollmentId { get; set; } = "";
 
-    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
     {
-        __builder.OpenComponent<PageTitle>(0);
-        __builder.AddAttribute(1, "ChildContent", (RenderFragment)((__builder2) => {
-            __builder2.AddContent(2, localizer["Account_FinalizeKsefCertificate_Title"]);
+        builder.OpenComponent<PageTitle>(0);
+        builder.AddAttribute(1, "ChildContent", (RenderFragment)((content) => {
+            content.AddContent(2, localizer["Account_FinalizeKsefCertificate_Title"]);
         }
         ));
-        __builder.CloseComponent();
-        __builder.AddMarkupContent(3, "\n\n");
-        __builder.OpenComponent<ManageWrapper>(4);
-        __builder.AddAttribute(5, "ChildContent", (RenderFragment)((__builder2) => {
-            __builder2.OpenElement(6, "h3");
-            __builder2.AddContent(7, localizer["Account_FinalizeKsefCertificate_Header"]);
-            __builder2.CloseElement();
-            __builder2.AddMarkupContent(8, "\n\n    ");
-            __builder2.OpenComponent<FinalizeKsefCertificateContent>(9);
+        builder.CloseComponent();
+        builder.AddMarkupContent(3, "\n\n");
+        builder.OpenComponent<ManageWrapper>(4);
+        builder.AddAttribute(5, "ChildContent", (RenderFragment)((content) => {
+            content.OpenElement(6, "h3");
+            content.AddContent(7, localizer["Account_FinalizeKsefCertificate_Header"]);
+            content.CloseElement();
+            content.AddMarkupContent(8, "\n\n    ");
+            content.OpenComponent<FinalizeKsefCertificateContent>(9);
             // EnrollmentId defaults to an empty string rather than null, so the child component
             // always receives a non-null value.
-            __builder2.AddComponentParameter(10, "EnrollmentId", EnrollmentId);
-            __builder2.CloseComponent();
+            content.AddComponentParameter(10, "EnrollmentId", EnrollmentId);
+            content.CloseComponent();
         }
         ));
-        __builder.CloseComponent();
+        builder.CloseComponent();
     }
 }
 #pragma warning restore CA1050 // Declare types in namespaces

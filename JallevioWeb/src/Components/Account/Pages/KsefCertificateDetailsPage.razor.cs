@@ -206,384 +206,384 @@ public class KsefCertificateDetailsPage : ComponentBase
         return expiryDate <= thirtyDaysFromNow && expiryDate > now;
     }
 
-    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
     {
-        __builder.OpenComponent<PageTitle>(0);
-        __builder.AddAttribute(1, "ChildContent", (RenderFragment)((__builder2) => {
-            __builder2.AddContent(2, localizer["Account_KsefCertificates_DetailsModal_Title"]);
+        builder.OpenComponent<PageTitle>(0);
+        builder.AddAttribute(1, "ChildContent", (RenderFragment)((content) => {
+            content.AddContent(2, localizer["Account_KsefCertificates_DetailsModal_Title"]);
         }
         ));
-        __builder.CloseComponent();
-        __builder.AddMarkupContent(3, "\n\n");
-        __builder.OpenComponent<ManageWrapper>(4);
-        __builder.AddAttribute(5, "ChildContent", (RenderFragment)((__builder2) => {
-            __builder2.OpenElement(6, "h3");
-            __builder2.AddContent(7, localizer["Account_KsefCertificates_DetailsModal_Title"]);
-            __builder2.CloseElement();
-            __builder2.AddMarkupContent(8, "\n    ");
-            __builder2.OpenComponent<StatusMessage>(9);
-            __builder2.AddComponentParameter(10, "Message", message);
-            __builder2.AddComponentParameter(11, "Error", error);
-            __builder2.CloseComponent();
+        builder.CloseComponent();
+        builder.AddMarkupContent(3, "\n\n");
+        builder.OpenComponent<ManageWrapper>(4);
+        builder.AddAttribute(5, "ChildContent", (RenderFragment)((content) => {
+            content.OpenElement(6, "h3");
+            content.AddContent(7, localizer["Account_KsefCertificates_DetailsModal_Title"]);
+            content.CloseElement();
+            content.AddMarkupContent(8, "\n    ");
+            content.OpenComponent<StatusMessage>(9);
+            content.AddComponentParameter(10, "Message", message);
+            content.AddComponentParameter(11, "Error", error);
+            content.CloseComponent();
 
             // Everything inside dereferences Certificate freely; this check is the only guard, so
             // the not-found branch below also covers lookup failures and anonymous users.
             if (Certificate != null)
             {
-                __builder2.OpenComponent<SfAccordion>(12);
-                __builder2.AddAttribute(13, "ChildContent", (RenderFragment)((__builder3) => {
-                    __builder3.OpenComponent<AccordionItems>(14);
-                    __builder3.AddAttribute(15, "ChildContent", (RenderFragment)((__builder4) => {
-                        __builder4.OpenComponent<AccordionItem>(16);
+                content.OpenComponent<SfAccordion>(12);
+                content.AddAttribute(13, "ChildContent", (RenderFragment)((accordion) => {
+                    accordion.OpenComponent<AccordionItems>(14);
+                    accordion.AddAttribute(15, "ChildContent", (RenderFragment)((items) => {
+                        items.OpenComponent<AccordionItem>(16);
                         // Only the metadata section starts expanded; the enrollment section below
                         // starts collapsed.
-                        __builder4.AddComponentParameter(17, "Expanded", true);
-                        __builder4.AddAttribute(18, "HeaderTemplate", (RenderFragment)((__builder5) => {
-                            __builder5.OpenElement(19, "div");
-                            __builder5.AddMarkupContent(20, "<i class=\"bi bi-info-circle me-2\"></i>");
-                            __builder5.AddContent(21, localizer["Account_KsefCertificates_DetailsModal_Metadata"]);
-                            __builder5.CloseElement();
+                        items.AddComponentParameter(17, "Expanded", true);
+                        items.AddAttribute(18, "HeaderTemplate", (RenderFragment)((template) => {
+                            template.OpenElement(19, "div");
+                            template.AddMarkupContent(20, "<i class=\"bi bi-info-circle me-2\"></i>");
+                            template.AddContent(21, localizer["Account_KsefCertificates_DetailsModal_Metadata"]);
+                            template.CloseElement();
                         }
                         ));
-                        __builder4.AddAttribute(22, "ContentTemplate", (RenderFragment)((__builder5) => {
-                            __builder5.OpenElement(23, "div");
-                            __builder5.AddAttribute(24, "class", "row");
+                        items.AddAttribute(22, "ContentTemplate", (RenderFragment)((template) => {
+                            template.OpenElement(23, "div");
+                            template.AddAttribute(24, "class", "row");
 
-                            __builder5.OpenElement(25, "div");
-                            __builder5.AddAttribute(26, "class", "col-md-6");
-                            __builder5.OpenElement(27, "dl");
-                            __builder5.AddAttribute(28, "class", "row");
+                            template.OpenElement(25, "div");
+                            template.AddAttribute(26, "class", "col-md-6");
+                            template.OpenElement(27, "dl");
+                            template.AddAttribute(28, "class", "row");
 
-                            __builder5.OpenElement(29, "dt");
-                            __builder5.AddAttribute(30, "class", "col-sm-5");
-                            __builder5.AddContent(31, localizer["Account_KsefCertificates_Name"]);
-                            __builder5.AddContent(32, ":");
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(33, "\n                                    ");
-                            __builder5.OpenElement(34, "dd");
-                            __builder5.AddAttribute(35, "class", "col-sm-7");
-                            __builder5.AddContent(36, Certificate.CertificateName);
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(37, "\n\n                                    ");
+                            template.OpenElement(29, "dt");
+                            template.AddAttribute(30, "class", "col-sm-5");
+                            template.AddContent(31, localizer["Account_KsefCertificates_Name"]);
+                            template.AddContent(32, ":");
+                            template.CloseElement();
+                            template.AddMarkupContent(33, "\n                                    ");
+                            template.OpenElement(34, "dd");
+                            template.AddAttribute(35, "class", "col-sm-7");
+                            template.AddContent(36, Certificate.CertificateName);
+                            template.CloseElement();
+                            template.AddMarkupContent(37, "\n\n                                    ");
 
-                            __builder5.OpenElement(38, "dt");
-                            __builder5.AddAttribute(39, "class", "col-sm-5");
-                            __builder5.AddContent(40, localizer["Account_KsefCertificates_Type"]);
-                            __builder5.AddContent(41, ":");
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(42, "\n                                    ");
-                            __builder5.OpenElement(43, "dd");
-                            __builder5.AddAttribute(44, "class", "col-sm-7");
+                            template.OpenElement(38, "dt");
+                            template.AddAttribute(39, "class", "col-sm-5");
+                            template.AddContent(40, localizer["Account_KsefCertificates_Type"]);
+                            template.AddContent(41, ":");
+                            template.CloseElement();
+                            template.AddMarkupContent(42, "\n                                    ");
+                            template.OpenElement(43, "dd");
+                            template.AddAttribute(44, "class", "col-sm-7");
                             // The two known types get localized labels; any other type value is
                             // shown raw so new types still display.
                             if (Certificate.CertificateType == "Authentication")
                             {
-                                __builder5.AddContent(45, localizer["Account_KsefCertificates_Type_Authentication"]);
+                                template.AddContent(45, localizer["Account_KsefCertificates_Type_Authentication"]);
                             }
                             else if (Certificate.CertificateType == "Offline")
                             {
-                                __builder5.AddContent(46, localizer["Account_KsefCertificates_Type_Offline"]);
+                                template.AddContent(46, localizer["Account_KsefCertificates_Type_Offline"]);
                             }
                             else
                             {
-                                __builder5.OpenElement(47, "span");
-                                __builder5.AddContent(48, Certificate.CertificateType);
-                                __builder5.CloseElement();
+                                template.OpenElement(47, "span");
+                                template.AddContent(48, Certificate.CertificateType);
+                                template.CloseElement();
                             }
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(49, "\n\n                                    ");
+                            template.CloseElement();
+                            template.AddMarkupContent(49, "\n\n                                    ");
 
-                            __builder5.OpenElement(50, "dt");
-                            __builder5.AddAttribute(51, "class", "col-sm-5");
-                            __builder5.AddContent(52, localizer["Account_KsefCertificates_Status"]);
-                            __builder5.AddContent(53, ":");
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(54, "\n                                    ");
-                            __builder5.OpenElement(55, "dd");
-                            __builder5.AddAttribute(56, "class", "col-sm-7");
-                            __builder5.OpenElement(57, "span");
-                            __builder5.AddAttribute(58, "class", "badge " + GetStatusBadgeClass(Certificate.CertificateStatus));
+                            template.OpenElement(50, "dt");
+                            template.AddAttribute(51, "class", "col-sm-5");
+                            template.AddContent(52, localizer["Account_KsefCertificates_Status"]);
+                            template.AddContent(53, ":");
+                            template.CloseElement();
+                            template.AddMarkupContent(54, "\n                                    ");
+                            template.OpenElement(55, "dd");
+                            template.AddAttribute(56, "class", "col-sm-7");
+                            template.OpenElement(57, "span");
+                            template.AddAttribute(58, "class", "badge " + GetStatusBadgeClass(Certificate.CertificateStatus));
                             // The localization key is built from the raw status, so every status
                             // value needs a matching "Account_KsefCertificates_Status_" entry or
                             // the key itself is displayed.
-                            __builder5.AddContent(59, localizer["Account_KsefCertificates_Status_" + Certificate.CertificateStatus]);
-                            __builder5.CloseElement();
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(60, "\n\n                                    ");
+                            template.AddContent(59, localizer["Account_KsefCertificates_Status_" + Certificate.CertificateStatus]);
+                            template.CloseElement();
+                            template.CloseElement();
+                            template.AddMarkupContent(60, "\n\n                                    ");
 
-                            __builder5.OpenElement(61, "dt");
-                            __builder5.AddAttribute(62, "class", "col-sm-5");
-                            __builder5.AddContent(63, localizer["Account_KsefCertificates_IsDefault"]);
-                            __builder5.AddContent(64, ":");
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(65, "\n                                    ");
-                            __builder5.OpenElement(66, "dd");
-                            __builder5.AddAttribute(67, "class", "col-sm-7");
+                            template.OpenElement(61, "dt");
+                            template.AddAttribute(62, "class", "col-sm-5");
+                            template.AddContent(63, localizer["Account_KsefCertificates_IsDefault"]);
+                            template.AddContent(64, ":");
+                            template.CloseElement();
+                            template.AddMarkupContent(65, "\n                                    ");
+                            template.OpenElement(66, "dd");
+                            template.AddAttribute(67, "class", "col-sm-7");
                             if (Certificate.IsDefault)
                             {
-                                __builder5.AddMarkupContent(68, "<i class=\"bi bi-star-fill text-warning\"></i>");
-                                __builder5.AddContent(69, localizer["Common_Yes"]);
+                                template.AddMarkupContent(68, "<i class=\"bi bi-star-fill text-warning\"></i>");
+                                template.AddContent(69, localizer["Common_Yes"]);
                             }
                             else
                             {
-                                __builder5.AddContent(70, localizer["Common_No"]);
+                                template.AddContent(70, localizer["Common_No"]);
                             }
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(71, "\n\n                                    ");
+                            template.CloseElement();
+                            template.AddMarkupContent(71, "\n\n                                    ");
 
-                            __builder5.OpenElement(72, "dt");
-                            __builder5.AddAttribute(73, "class", "col-sm-5");
-                            __builder5.AddContent(74, localizer["Account_KsefCertificates_SerialNumber"]);
-                            __builder5.AddContent(75, ":");
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(76, "\n                                    ");
-                            __builder5.OpenElement(77, "dd");
-                            __builder5.AddAttribute(78, "class", "col-sm-7");
-                            __builder5.OpenElement(79, "small");
-                            __builder5.AddAttribute(80, "class", "font-monospace");
-                            __builder5.AddContent(81, Certificate.CertificateSerialNumber);
-                            __builder5.CloseElement();
-                            __builder5.CloseElement();
+                            template.OpenElement(72, "dt");
+                            template.AddAttribute(73, "class", "col-sm-5");
+                            template.AddContent(74, localizer["Account_KsefCertificates_SerialNumber"]);
+                            template.AddContent(75, ":");
+                            template.CloseElement();
+                            template.AddMarkupContent(76, "\n                                    ");
+                            template.OpenElement(77, "dd");
+                            template.AddAttribute(78, "class", "col-sm-7");
+                            template.OpenElement(79, "small");
+                            template.AddAttribute(80, "class", "font-monospace");
+                            template.AddContent(81, Certificate.CertificateSerialNumber);
+                            template.CloseElement();
+                            template.CloseElement();
 
-                            __builder5.CloseElement();
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(82, "\n                            ");
+                            template.CloseElement();
+                            template.CloseElement();
+                            template.AddMarkupContent(82, "\n                            ");
 
-                            __builder5.OpenElement(83, "div");
-                            __builder5.AddAttribute(84, "class", "col-md-6");
-                            __builder5.OpenElement(85, "dl");
-                            __builder5.AddAttribute(86, "class", "row");
+                            template.OpenElement(83, "div");
+                            template.AddAttribute(84, "class", "col-md-6");
+                            template.OpenElement(85, "dl");
+                            template.AddAttribute(86, "class", "row");
 
-                            __builder5.OpenElement(87, "dt");
-                            __builder5.AddAttribute(88, "class", "col-sm-5");
-                            __builder5.AddContent(89, localizer["Account_KsefCertificates_IssuedDate"]);
-                            __builder5.AddContent(90, ":");
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(91, "\n                                    ");
-                            __builder5.OpenElement(92, "dd");
-                            __builder5.AddAttribute(93, "class", "col-sm-7");
+                            template.OpenElement(87, "dt");
+                            template.AddAttribute(88, "class", "col-sm-5");
+                            template.AddContent(89, localizer["Account_KsefCertificates_IssuedDate"]);
+                            template.AddContent(90, ":");
+                            template.CloseElement();
+                            template.AddMarkupContent(91, "\n                                    ");
+                            template.OpenElement(92, "dd");
+                            template.AddAttribute(93, "class", "col-sm-7");
                             // Dates are formatted with a fixed pattern and no time zone
                             // conversion, so they show exactly as stored; a null date renders an
                             // empty cell.
-                            __builder5.AddContent(94, Certificate.IssuedDate?.ToString("yyyy-MM-dd HH:mm"));
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(95, "\n\n                                    ");
+                            template.AddContent(94, Certificate.IssuedDate?.ToString("yyyy-MM-dd HH:mm"));
+                            template.CloseElement();
+                            template.AddMarkupContent(95, "\n\n                                    ");
 
-                            __builder5.OpenElement(96, "dt");
-                            __builder5.AddAttribute(97, "class", "col-sm-5");
-                            __builder5.AddContent(98, localizer["Account_KsefCertificates_ExpiryDate"]);
-                            __builder5.AddContent(99, ":");
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(100, "\n                                    ");
-                            __builder5.OpenElement(101, "dd");
-                            __builder5.AddAttribute(102, "class", "col-sm-7");
-                            __builder5.AddContent(103, Certificate.ExpiryDate?.ToString("yyyy-MM-dd HH:mm"));
+                            template.OpenElement(96, "dt");
+                            template.AddAttribute(97, "class", "col-sm-5");
+                            template.AddContent(98, localizer["Account_KsefCertificates_ExpiryDate"]);
+                            template.AddContent(99, ":");
+                            template.CloseElement();
+                            template.AddMarkupContent(100, "\n                                    ");
+                            template.OpenElement(101, "dd");
+                            template.AddAttribute(102, "class", "col-sm-7");
+                            template.AddContent(103, Certificate.ExpiryDate?.ToString("yyyy-MM-dd HH:mm"));
                             if (IsExpiringSoon())
                             {
-                                __builder5.AddMarkupContent(104, "<span class=\"badge bg-warning text-dark ms-2\"><i class=\"bi bi-exclamation-triangle\"></i> Wygasa wkrótce\n                                            </span>");
+                                template.AddMarkupContent(104, "<span class=\"badge bg-warning text-dark ms-2\"><i class=\"bi bi-exclamation-triangle\"></i> Wygasa wkrótce\n                                            </span>");
                             }
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(105, "\n\n                                    ");
+                            template.CloseElement();
+                            template.AddMarkupContent(105, "\n\n                                    ");
 
-                            __builder5.OpenElement(106, "dt");
-                            __builder5.AddAttribute(107, "class", "col-sm-5");
-                            __builder5.AddContent(108, localizer["Account_KsefCertificates_DetailsModal_EncryptionVersion"]);
-                            __builder5.AddContent(109, ":");
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(110, "\n                                    ");
-                            __builder5.OpenElement(111, "dd");
-                            __builder5.AddAttribute(112, "class", "col-sm-7");
-                            __builder5.AddContent(113, Certificate.EncryptionVersion);
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(114, "\n\n                                    ");
+                            template.OpenElement(106, "dt");
+                            template.AddAttribute(107, "class", "col-sm-5");
+                            template.AddContent(108, localizer["Account_KsefCertificates_DetailsModal_EncryptionVersion"]);
+                            template.AddContent(109, ":");
+                            template.CloseElement();
+                            template.AddMarkupContent(110, "\n                                    ");
+                            template.OpenElement(111, "dd");
+                            template.AddAttribute(112, "class", "col-sm-7");
+                            template.AddContent(113, Certificate.EncryptionVersion);
+                            template.CloseElement();
+                            template.AddMarkupContent(114, "\n\n                                    ");
 
-                            __builder5.OpenElement(115, "dt");
-                            __builder5.AddAttribute(116, "class", "col-sm-5");
-                            __builder5.AddContent(117, localizer["Account_KsefCertificates_DetailsModal_CreatedBy"]);
-                            __builder5.AddContent(118, ":");
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(119, "\n                                    ");
-                            __builder5.OpenElement(120, "dd");
-                            __builder5.AddAttribute(121, "class", "col-sm-7");
-                            __builder5.AddContent(122, Certificate.CreatedBy);
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(123, "\n\n                                    ");
+                            template.OpenElement(115, "dt");
+                            template.AddAttribute(116, "class", "col-sm-5");
+                            template.AddContent(117, localizer["Account_KsefCertificates_DetailsModal_CreatedBy"]);
+                            template.AddContent(118, ":");
+                            template.CloseElement();
+                            template.AddMarkupContent(119, "\n                                    ");
+                            template.OpenElement(120, "dd");
+                            template.AddAttribute(121, "class", "col-sm-7");
+                            template.AddContent(122, Certificate.CreatedBy);
+                            template.CloseElement();
+                            template.AddMarkupContent(123, "\n\n                                    ");
 
-                            __builder5.OpenElement(124, "dt");
-                            __builder5.AddAttribute(125, "class", "col-sm-5");
-                            __builder5.AddContent(126, localizer["Account_KsefCertificates_DetailsModal_CreatedAt"]);
-                            __builder5.AddContent(127, ":");
-                            __builder5.CloseElement();
-                            __builder5.AddMarkupContent(128, "\n                                    ");
-                            __builder5.OpenElement(129, "dd");
-                            __builder5.AddAttribute(130, "class", "col-sm-7");
+                            template.OpenElement(124, "dt");
+                            template.AddAttribute(125, "class", "col-sm-5");
+                            template.AddContent(126, localizer["Account_KsefCertificates_DetailsModal_CreatedAt"]);
+                            template.AddContent(127, ":");
+                            template.CloseElement();
+                            template.AddMarkupContent(128, "\n                                    ");
+                            template.OpenElement(129, "dd");
+                            template.AddAttribute(130, "class", "col-sm-7");
                             // CreatedAt is non-nullable here, unlike the other dates, so it is
                             // formatted without a null check.
-                            __builder5.AddContent(131, Certificate.CreatedAt.ToString("yyyy-MM-dd HH:mm"));
-                            __builder5.CloseElement();
+                            template.AddContent(131, Certificate.CreatedAt.ToString("yyyy-MM-dd HH:mm"));
+                            template.CloseElement();
 
                             // The modified row is skipped entirely when there is no modification
                             // date, rather than showing an empty value.
                             if (Certificate.ModifiedAt.HasValue)
                             {
-                                __builder5.OpenElement(132, "dt");
-                                __builder5.AddAttribute(133, "class", "col-sm-5");
-                                __builder5.AddContent(134, localizer["Account_KsefCertificates_DetailsModal_ModifiedAt"]);
-                                __builder5.AddContent(135, ":");
-                                __builder5.CloseElement();
-                                __builder5.AddMarkupContent(136, "\n                                        ");
-                                __builder5.OpenElement(137, "dd");
-                                __builder5.AddAttribute(138, "class", "col-sm-7");
-                                __builder5.AddContent(139, Certificate.ModifiedAt?.ToString("yyyy-MM-dd HH:mm"));
-                                __builder5.CloseElement();
+                                template.OpenElement(132, "dt");
+                                template.AddAttribute(133, "class", "col-sm-5");
+                                template.AddContent(134, localizer["Account_KsefCertificates_DetailsModal_ModifiedAt"]);
+                                template.AddContent(135, ":");
+                                template.CloseElement();
+                                template.AddMarkupContent(136, "\n                                        ");
+                                template.OpenElement(137, "dd");
+                                template.AddAttribute(138, "class", "col-sm-7");
+                                template.AddContent(139, Certificate.ModifiedAt?.ToString("yyyy-MM-dd HH:mm"));
+                                template.CloseElement();
                             }
 
-                            __builder5.CloseElement();
-                            __builder5.CloseElement();
-                            __builder5.CloseElement();
+                            template.CloseElement();
+                            template.CloseElement();
+                            template.CloseElement();
 
                             if (!string.IsNullOrWhiteSpace(Certificate.Description))
                             {
-                                __builder5.OpenElement(140, "div");
-                                __builder5.AddAttribute(141, "class", "mt-3");
-                                __builder5.OpenElement(142, "strong");
-                                __builder5.AddContent(143, localizer["Account_KsefCertificates_Description"]);
-                                __builder5.AddContent(144, ":");
-                                __builder5.CloseElement();
-                                __builder5.AddMarkupContent(145, "\n                                ");
-                                __builder5.OpenElement(146, "p");
-                                __builder5.AddAttribute(147, "class", "text-muted");
-                                __builder5.AddContent(148, Certificate.Description);
-                                __builder5.CloseElement();
-                                __builder5.CloseElement();
+                                template.OpenElement(140, "div");
+                                template.AddAttribute(141, "class", "mt-3");
+                                template.OpenElement(142, "strong");
+                                template.AddContent(143, localizer["Account_KsefCertificates_Description"]);
+                                template.AddContent(144, ":");
+                                template.CloseElement();
+                                template.AddMarkupContent(145, "\n                                ");
+                                template.OpenElement(146, "p");
+                                template.AddAttribute(147, "class", "text-muted");
+                                template.AddContent(148, Certificate.Description);
+                                template.CloseElement();
+                                template.CloseElement();
                             }
                         }
                         ));
-                        __builder4.CloseComponent();
+                        items.CloseComponent();
 
                         // The enrollment section exists only for certificates that went through
                         // enrollment, identified by a non-blank reference number.
                         if (!string.IsNullOrWhiteSpace(Certificate.EnrollmentReferenceNumber))
                         {
-                            __builder4.OpenComponent<AccordionItem>(149);
-                            __builder4.AddAttribute(150, "HeaderTemplate", (RenderFragment)((__builder5) => {
-                                __builder5.OpenElement(151, "div");
-                                __builder5.AddMarkupContent(152, "<i class=\"bi bi-clock-history me-2\"></i>");
-                                __builder5.AddContent(153, localizer["Account_KsefCertificates_DetailsModal_Timeline"]);
-                                __builder5.CloseElement();
+                            items.OpenComponent<AccordionItem>(149);
+                            items.AddAttribute(150, "HeaderTemplate", (RenderFragment)((template) => {
+                                template.OpenElement(151, "div");
+                                template.AddMarkupContent(152, "<i class=\"bi bi-clock-history me-2\"></i>");
+                                template.AddContent(153, localizer["Account_KsefCertificates_DetailsModal_Timeline"]);
+                                template.CloseElement();
                             }
                             ));
-                            __builder4.AddAttribute(154, "ContentTemplate", (RenderFragment)((__builder5) => {
-                                __builder5.OpenElement(155, "dl");
-                                __builder5.AddAttribute(156, "class", "row");
-                                __builder5.OpenElement(157, "dt");
-                                __builder5.AddAttribute(158, "class", "col-sm-4");
-                                __builder5.AddContent(159, localizer["Account_KsefCertificates_DetailsModal_EnrollmentRefNumber"]);
-                                __builder5.AddContent(160, ":");
-                                __builder5.CloseElement();
-                                __builder5.AddMarkupContent(161, "\n                                ");
-                                __builder5.OpenElement(162, "dd");
-                                __builder5.AddAttribute(163, "class", "col-sm-8");
-                                __builder5.OpenElement(164, "small");
-                                __builder5.AddAttribute(165, "class", "font-monospace");
-                                __builder5.AddContent(166, Certificate.EnrollmentReferenceNumber);
-                                __builder5.CloseElement();
-                                __builder5.CloseElement();
+                            items.AddAttribute(154, "ContentTemplate", (RenderFragment)((template) => {
+                                template.OpenElement(155, "dl");
+                                template.AddAttribute(156, "class", "row");
+                                template.OpenElement(157, "dt");
+                                template.AddAttribute(158, "class", "col-sm-4");
+                                template.AddContent(159, localizer["Account_KsefCertificates_DetailsModal_EnrollmentRefNumber"]);
+                                template.AddContent(160, ":");
+                                template.CloseElement();
+                                template.AddMarkupContent(161, "\n                                ");
+                                template.OpenElement(162, "dd");
+                                template.AddAttribute(163, "class", "col-sm-8");
+                                template.OpenElement(164, "small");
+                                template.AddAttribute(165, "class", "font-monospace");
+                                template.AddContent(166, Certificate.EnrollmentReferenceNumber);
+                                template.CloseElement();
+                                template.CloseElement();
 
                                 if (Certificate.EnrollmentRequestDate.HasValue)
                                 {
-                                    __builder5.AddMarkupContent(167, "<dt class=\"col-sm-4\">Data wniosku:</dt>\n                                    ");
-                                    __builder5.OpenElement(168, "dd");
-                                    __builder5.AddAttribute(169, "class", "col-sm-8");
-                                    __builder5.AddContent(170, Certificate.EnrollmentRequestDate?.ToString("yyyy-MM-dd HH:mm"));
-                                    __builder5.CloseElement();
+                                    template.AddMarkupContent(167, "<dt class=\"col-sm-4\">Data wniosku:</dt>\n                                    ");
+                                    template.OpenElement(168, "dd");
+                                    template.AddAttribute(169, "class", "col-sm-8");
+                                    template.AddContent(170, Certificate.EnrollmentRequestDate?.ToString("yyyy-MM-dd HH:mm"));
+                                    template.CloseElement();
                                 }
 
                                 if (Certificate.EnrollmentStatusCode.HasValue)
                                 {
-                                    __builder5.OpenElement(171, "dt");
-                                    __builder5.AddAttribute(172, "class", "col-sm-4");
-                                    __builder5.AddContent(173, localizer["Account_KsefCertificates_DetailsModal_EnrollmentStatus"]);
-                                    __builder5.AddContent(174, ":");
-                                    __builder5.CloseElement();
-                                    __builder5.AddMarkupContent(175, "\n                                    ");
-                                    __builder5.OpenElement(176, "dd");
-                                    __builder5.AddAttribute(177, "class", "col-sm-8");
-                                    __builder5.OpenElement(178, "span");
+                                    template.OpenElement(171, "dt");
+                                    template.AddAttribute(172, "class", "col-sm-4");
+                                    template.AddContent(173, localizer["Account_KsefCertificates_DetailsModal_EnrollmentStatus"]);
+                                    template.AddContent(174, ":");
+                                    template.CloseElement();
+                                    template.AddMarkupContent(175, "\n                                    ");
+                                    template.OpenElement(176, "dd");
+                                    template.AddAttribute(177, "class", "col-sm-8");
+                                    template.OpenElement(178, "span");
                                     // Value is safe here because the surrounding check guarantees
                                     // EnrollmentStatusCode has a value.
-                                    __builder5.AddAttribute(179, "class", "badge " + GetEnrollmentStatusBadgeClass(Certificate.EnrollmentStatusCode.Value));
-                                    __builder5.AddContent(180, Certificate.EnrollmentStatusCode);
-                                    __builder5.AddContent(181, " (");
-                                    __builder5.AddContent(182, Certificate.EnrollmentStatusDescription);
-                                    __builder5.AddMarkupContent(183, ")\n                                        ");
-                                    __builder5.CloseElement();
-                                    __builder5.CloseElement();
+                                    template.AddAttribute(179, "class", "badge " + GetEnrollmentStatusBadgeClass(Certificate.EnrollmentStatusCode.Value));
+                                    template.AddContent(180, Certificate.EnrollmentStatusCode);
+                                    template.AddContent(181, " (");
+                                    template.AddContent(182, Certificate.EnrollmentStatusDescription);
+                                    template.AddMarkupContent(183, ")\n                                        ");
+                                    template.CloseElement();
+                                    template.CloseElement();
                                 }
-                                __builder5.CloseElement();
+                                template.CloseElement();
 
                                 if (!string.IsNullOrWhiteSpace(Certificate.EnrollmentStatusDetails))
                                 {
-                                    __builder5.OpenElement(184, "div");
-                                    __builder5.AddAttribute(185, "class", "alert alert-info mt-2");
-                                    __builder5.OpenElement(186, "small");
-                                    __builder5.AddContent(187, Certificate.EnrollmentStatusDetails);
-                                    __builder5.CloseElement();
-                                    __builder5.CloseElement();
+                                    template.OpenElement(184, "div");
+                                    template.AddAttribute(185, "class", "alert alert-info mt-2");
+                                    template.OpenElement(186, "small");
+                                    template.AddContent(187, Certificate.EnrollmentStatusDetails);
+                                    template.CloseElement();
+                                    template.CloseElement();
                                 }
                             }
                             ));
-                            __builder4.CloseComponent();
+                            items.CloseComponent();
                         }
                     }
                     ));
-                    __builder3.CloseComponent();
+                    accordion.CloseComponent();
                 }
                 ));
-                __builder2.CloseComponent();
+                content.CloseComponent();
 
-                __builder2.OpenElement(188, "div");
-                __builder2.AddAttribute(189, "class", "mt-3 d-flex gap-2");
-                __builder2.OpenElement(190, "a");
-                __builder2.AddAttribute(191, "href", GetReturnUrl());
-                __builder2.AddAttribute(192, "class", "btn btn-outline-secondary");
-                __builder2.AddMarkupContent(193, "<i class=\"bi bi-arrow-left\"></i> ");
-                __builder2.AddContent(194, localizer["Common_Close"]);
-                __builder2.CloseElement();
+                content.OpenElement(188, "div");
+                content.AddAttribute(189, "class", "mt-3 d-flex gap-2");
+                content.OpenElement(190, "a");
+                content.AddAttribute(191, "href", GetReturnUrl());
+                content.AddAttribute(192, "class", "btn btn-outline-secondary");
+                content.AddMarkupContent(193, "<i class=\"bi bi-arrow-left\"></i> ");
+                content.AddContent(194, localizer["Common_Close"]);
+                content.CloseElement();
                 // PIN change is offered only when an encrypted blob is stored and the certificate
                 // is not revoked; blocked and expired certificates still show the button.
                 if (Certificate.CertificateStatus != "Revoked" && Certificate.EncryptedCertificateBlob != null)
                 {
-                    __builder2.OpenElement(195, "button");
-                    __builder2.AddAttribute(196, "class", "btn btn-outline-primary");
+                    content.OpenElement(195, "button");
+                    content.AddAttribute(196, "class", "btn btn-outline-primary");
                     // The callback is bound to this component so the click triggers a re-render
                     // cycle on this page before navigation.
-                    __builder2.AddAttribute(197, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, OnChangePin));
-                    __builder2.AddMarkupContent(198, "<i class=\"bi bi-key\"></i> ");
-                    __builder2.AddContent(199, localizer["Account_KsefCertificates_ChangePin"]);
-                    __builder2.CloseElement();
+                    content.AddAttribute(197, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, OnChangePin));
+                    content.AddMarkupContent(198, "<i class=\"bi bi-key\"></i> ");
+                    content.AddContent(199, localizer["Account_KsefCertificates_ChangePin"]);
+                    content.CloseElement();
                 }
-                __builder2.CloseElement();
+                content.CloseElement();
             }
             else
             {
                 // Shown whenever Certificate is null, including the unauthorized and exception
                 // cases, alongside whatever message the status banner displays.
-                __builder2.OpenElement(200, "div");
-                __builder2.AddAttribute(201, "class", "alert alert-warning");
-                __builder2.AddContent(202, localizer["Account_KsefCertificates_NotFound"]);
-                __builder2.CloseElement();
-                __builder2.AddMarkupContent(203, "\n        ");
-                __builder2.OpenElement(204, "a");
-                __builder2.AddAttribute(205, "href", GetReturnUrl());
-                __builder2.AddAttribute(206, "class", "btn btn-outline-secondary");
-                __builder2.AddMarkupContent(207, "<i class=\"bi bi-arrow-left\"></i> ");
-                __builder2.AddContent(208, localizer["Common_Back"]);
-                __builder2.CloseElement();
+                content.OpenElement(200, "div");
+                content.AddAttribute(201, "class", "alert alert-warning");
+                content.AddContent(202, localizer["Account_KsefCertificates_NotFound"]);
+                content.CloseElement();
+                content.AddMarkupContent(203, "\n        ");
+                content.OpenElement(204, "a");
+                content.AddAttribute(205, "href", GetReturnUrl());
+                content.AddAttribute(206, "class", "btn btn-outline-secondary");
+                content.AddMarkupContent(207, "<i class=\"bi bi-arrow-left\"></i> ");
+                content.AddContent(208, localizer["Common_Back"]);
+                content.CloseElement();
             }
         }
         ));
-        __builder.CloseComponent();
+        builder.CloseComponent();
     }
 }
 #pragma warning restore CA1050 // Declare types in namespaces
