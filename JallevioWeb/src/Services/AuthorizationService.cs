@@ -102,14 +102,14 @@ public class AuthorizationService
         if (user == null)
             return false;
         var companies = await companyService.GetCompaniesAsync(user.Id);
-        var company_temp = companies.FirstOrDefault(c => c.CompanyId == company.Id);
+        var userCompany = companies.FirstOrDefault(c => c.CompanyId == company.Id);
 
         return function switch
         {
-            EditCompany => company_temp?.Role == companyUserRoleRepository.AdminRole || company_temp?.Role == companyUserRoleRepository.OwnerRole,
-            DeleteCompany => company_temp?.Role == companyUserRoleRepository.OwnerRole,
-            EditCompanyUsers => company_temp?.Role == companyUserRoleRepository.AdminRole || company_temp?.Role == companyUserRoleRepository.OwnerRole,
-            DeleteCompanyUsers => company_temp?.Role == companyUserRoleRepository.AdminRole || company_temp?.Role == companyUserRoleRepository.OwnerRole,
+            EditCompany => userCompany?.Role == companyUserRoleRepository.AdminRole || userCompany?.Role == companyUserRoleRepository.OwnerRole,
+            DeleteCompany => userCompany?.Role == companyUserRoleRepository.OwnerRole,
+            EditCompanyUsers => userCompany?.Role == companyUserRoleRepository.AdminRole || userCompany?.Role == companyUserRoleRepository.OwnerRole,
+            DeleteCompanyUsers => userCompany?.Role == companyUserRoleRepository.AdminRole || userCompany?.Role == companyUserRoleRepository.OwnerRole,
             _ => false
         };
     }
