@@ -130,7 +130,7 @@ public class FaWierszEditor : ComponentBase
         {
             Wiersz.Gtu = null;
         }
-        OnNumericChanged();
+        NotifyDataChanged();
     }
 
     private ProceduraDisplayItem GetSelectedProceduraItem()
@@ -150,7 +150,7 @@ public class FaWierszEditor : ComponentBase
         {
             Wiersz.Procedura = null;
         }
-        OnNumericChanged();
+        NotifyDataChanged();
     }
 
     /// <summary>
@@ -167,7 +167,7 @@ public class FaWierszEditor : ComponentBase
     /// <summary>
     /// Notify parent component that data has changed
     /// </summary>
-    private void OnNumericChanged()
+    private void NotifyDataChanged()
     {
         // The task is not awaited, so a failing parent handler does not surface here.
         OnDataChanged.InvokeAsync();
@@ -194,7 +194,7 @@ public class FaWierszEditor : ComponentBase
         {
             Wiersz.P12 = null;
         }
-        OnNumericChanged();
+        NotifyDataChanged();
     }
 
     protected override void BuildRenderTree(RenderTreeBuilder builder)
@@ -312,7 +312,7 @@ public class FaWierszEditor : ComponentBase
             builder.AddComponentParameter(5, "Min", min);
         }
         builder.AddComponentParameter(6, "Value", value);
-        builder.AddComponentParameter(7, "ValueChanged", EventCallback.Factory.Create<decimal?>(this, v => { setValue(v); OnNumericChanged(); }));
+        builder.AddComponentParameter(7, "ValueChanged", EventCallback.Factory.Create<decimal?>(this, v => { setValue(v); NotifyDataChanged(); }));
         builder.AddComponentParameter(8, "ValueExpression", valueExpression);
         builder.CloseComponent();
         builder.CloseElement();

@@ -442,11 +442,11 @@ public class PozycjeEditor : ComponentBase
         var vatSummary = new Dictionary<TStawkaPodatku, (decimal Netto, decimal Vat)>();
 
         // Sumuj wiersze per stawka VAT
-        var wierszeBySumy = Model.FaWiersz
+        var wierszeByStawka = Model.FaWiersz
             .Where(w => w.P12.HasValue && w.P11.HasValue)
             .GroupBy(w => w.P12!.Value);
 
-        foreach (var group in wierszeBySumy)
+        foreach (var group in wierszeByStawka)
         {
             var totalNetto = group.Sum(w => w.P11 ?? 0);
             var totalVat = group.Sum(w => w.P11Vat ?? 0);
@@ -469,12 +469,12 @@ public class PozycjeEditor : ComponentBase
         Model.P1310 = GetVatRateSum(vatSummary, TStawkaPodatku.OO).Netto;
 
         // Dla procedury szczególnej agreguj wiersze z P12Xii do P135/P145
-        var wierszeZakupiec = Model.FaWiersz.Where(w => w.P12Xii.HasValue && w.P11.HasValue);
+        var wierszeProceduraSzczegolna = Model.FaWiersz.Where(w => w.P12Xii.HasValue && w.P11.HasValue);
         // These lines are picked by P12Xii and not by P12. A line that has both is therefore
         // counted here and also in its rate group above. Any() keeps P135 and P145 null when no
         // such lines exist.
-        Model.P135 = wierszeZakupiec.Any() ? wierszeZakupiec.Sum(w => w.P11 ?? 0) : null;
-        Model.P145 = wierszeZakupiec.Any() ? wierszeZakupiec.Sum(w => w.P11Vat ?? 0) : null;
+        Model.P135 = wierszeProceduraSzczegolna.Any() ? wierszeProceduraSzczegolna.Sum(w => w.P11 ?? 0) : null;
+        Model.P145 = wierszeProceduraSzczegolna.Any() ? wierszeProceduraSzczegolna.Sum(w => w.P11Vat ?? 0) : null;
 
         // Oblicz P15 jako sumę wszystkich pól P13 i P14
         Model.P15 = (Model.P131 ?? 0) + (Model.P141 ?? 0) +
