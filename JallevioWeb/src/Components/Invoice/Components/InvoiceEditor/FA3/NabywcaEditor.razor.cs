@@ -155,11 +155,10 @@ namespace Jallevio.Web.Components.Invoice.Components.InvoiceEditor.FA3
 
             // Initialize dropdown options
             IdentifierTypeOptions = Enum.GetValues<IdentifierType>()
-                .Cast<IdentifierType>()
                 .Select(e => new IdentifierTypeOption { Value = e, Text = GetIdentifierTypeText(e)})
                 .ToList();
 
-            KodyKrajowUEOptions = Enum.GetValues<TKodyKrajowUe>().Cast<TKodyKrajowUe>().ToList();
+            KodyKrajowUEOptions = Enum.GetValues<TKodyKrajowUe>().ToList();
 
             // Determine initial identifier type based on model
             selectedIdentifierType = GetInitialIdentifierType();

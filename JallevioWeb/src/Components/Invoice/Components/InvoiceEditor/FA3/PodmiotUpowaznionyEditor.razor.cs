@@ -273,7 +273,7 @@ public class PodmiotUpowaznionyEditor : ComponentBase
                 // The first type argument is the bound value type and the second is the item type
                 // of DataSource.
                 content.OpenComponent<SfDropDownList<TRolaPodmiotuUpowaznionego, RoleOption>>(61);
-                content.AddComponentParameter(62, "DataSource", (IEnumerable<RoleOption>)RoleOptions);
+                content.AddComponentParameter(62, "DataSource", RoleOptions);
                 content.AddComponentParameter(63, "Placeholder", localizer["Invoice_ChooseRoleFromList"].Value);
                 content.AddComponentParameter(64, "Value", PodmiotUpowazniony.RolaPu);
                 content.AddComponentParameter(65, "ValueChanged", EventCallback.Factory.Create<TRolaPodmiotuUpowaznionego>(this, value => PodmiotUpowazniony.RolaPu = value));

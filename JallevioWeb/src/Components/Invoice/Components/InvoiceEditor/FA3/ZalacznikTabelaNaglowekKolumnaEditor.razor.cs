@@ -62,7 +62,7 @@ public class ZalacznikTabelaNaglowekKolumnaEditor : ComponentBase
         builder.OpenElement(11, "div");
         builder.AddAttribute(12, "class", "col-md-5");
         builder.OpenComponent<SfDropDownList<FakturaZalacznikBlokDanychTabelaTNaglowekKolTyp, KolumnaTypDisplay>>(13);
-        builder.AddComponentParameter(14, "DataSource", (IEnumerable<KolumnaTypDisplay>)KolTypOptions);
+        builder.AddComponentParameter(14, "DataSource", KolTypOptions);
         builder.AddComponentParameter(15, "Placeholder", localizer["Invoice_DataType"].Value);
         builder.AddComponentParameter(16, "Value", Kolumna.Typ);
         builder.AddComponentParameter(17, "ValueChanged",

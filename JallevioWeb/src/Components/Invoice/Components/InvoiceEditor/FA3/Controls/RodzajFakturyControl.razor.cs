@@ -64,7 +64,7 @@ public class RodzajFakturyControl : ComponentBase
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
         builder.OpenComponent<SfDropDownList<TRodzajFaktury, RodzajFakturyItem>>(0);
-        builder.AddComponentParameter(1, "DataSource", (IEnumerable<RodzajFakturyItem>)rodzajFakturyItems);
+        builder.AddComponentParameter(1, "DataSource", rodzajFakturyItems);
         builder.AddComponentParameter(2, "Value", Model.RodzajFaktury);
         builder.AddComponentParameter(3, "ValueChanged",
             EventCallback.Factory.Create<TRodzajFaktury>(this, value => Model.RodzajFaktury = value));

@@ -65,7 +65,7 @@ public class TypKorektyControl : ComponentBase
     {
         // The value type is nullable, so the dropdown can hold no correction type at all.
         builder.OpenComponent<SfDropDownList<TTypKorekty?, TypKorektyItem>>(0);
-        builder.AddComponentParameter(1, "DataSource", (IEnumerable<TypKorektyItem>)typKorektyItems);
+        builder.AddComponentParameter(1, "DataSource", typKorektyItems);
         builder.AddComponentParameter(2, "Value", Model.TypKorekty);
         builder.AddComponentParameter(3, "ValueChanged", EventCallback.Factory.Create<TTypKorekty?>(this, value => { Model.TypKorekty = value; }));
         builder.AddComponentParameter(4, "ValueExpression", (Expression<Func<TTypKorekty?>>)(() => Model.TypKorekty));

@@ -65,7 +65,7 @@ public class WalutaControl : ComponentBase
         // The value type is not nullable, so the dropdown always holds some currency, the enum
         // default when none was set.
         builder.OpenComponent<SfDropDownList<TKodWaluty, WalutaItem>>(0);
-        builder.AddComponentParameter(1, "DataSource", (IEnumerable<WalutaItem>)walutaItems);
+        builder.AddComponentParameter(1, "DataSource", walutaItems);
         builder.AddComponentParameter(2, "Value", Model.KodWaluty);
         builder.AddComponentParameter(3, "ValueChanged", EventCallback.Factory.Create<TKodWaluty>(this, value => { Model.KodWaluty = value; }));
         builder.AddComponentParameter(4, "ValueExpression", (Expression<Func<TKodWaluty>>)(() => Model.KodWaluty));
