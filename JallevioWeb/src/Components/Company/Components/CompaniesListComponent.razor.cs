@@ -96,11 +96,9 @@ public partial class CompaniesListComponent : ComponentBase
 
         // Any earlier message is cleared so only the result of this click is shown.
         ResetError();
-        bool isUnauthorized = await IsAuthorized("EditCompany", selectedCompany);
+        bool isAuthorized = await IsAuthorized(AuthorizationService.EditCompany, selectedCompany);
 
-        // IsAuthorized returns true when the action is permitted, so this branch is the permitted
-        // path despite the variable name.
-        if (isUnauthorized)
+        if (isAuthorized)
         {
             var returnUrl = NavigationManager.ToBaseRelativePath(NavigationManager.Uri);
             // The base-relative path is empty at the application root. It falls back to "/" so
@@ -128,9 +126,9 @@ public partial class CompaniesListComponent : ComponentBase
         ResetError();
         // Only the confirmation dialog opens here. The delete itself happens in
         // DialogButtonYesClick.
-        bool isUnauthorized = await IsAuthorized("DeleteCompany", selectedCompany);
+        bool isAuthorized = await IsAuthorized(AuthorizationService.DeleteCompany, selectedCompany);
 
-        if (isUnauthorized)
+        if (isAuthorized)
         {
             deleteDialogVisible = true;
         }
@@ -149,9 +147,9 @@ public partial class CompaniesListComponent : ComponentBase
         if (selectedCompany == null) return;
 
         ResetError();
-        bool isUnauthorized = await IsAuthorized("EditCompanyUsers", selectedCompany);
+        bool isAuthorized = await IsAuthorized(AuthorizationService.EditCompanyUsers, selectedCompany);
 
-        if (isUnauthorized)
+        if (isAuthorized)
         {
             var returnUrl = NavigationManager.ToBaseRelativePath(NavigationManager.Uri);
             returnUrl = string.IsNullOrWhiteSpace(returnUrl) ? "/" : returnUrl;
@@ -174,9 +172,9 @@ public partial class CompaniesListComponent : ComponentBase
 
         ResetError();
         // API key management is gated by the same "EditCompany" permission as editing the company.
-        bool isUnauthorized = await IsAuthorized("EditCompany", selectedCompany);
+        bool isAuthorized = await IsAuthorized(AuthorizationService.EditCompany, selectedCompany);
 
-        if (isUnauthorized)
+        if (isAuthorized)
         {
             var returnUrl = NavigationManager.ToBaseRelativePath(NavigationManager.Uri);
             returnUrl = string.IsNullOrWhiteSpace(returnUrl) ? "/" : returnUrl;
@@ -198,9 +196,9 @@ public partial class CompaniesListComponent : ComponentBase
         if (selectedCompany == null) return;
 
         ResetError();
-        bool isUnauthorized = await IsAuthorized("EditCompany", selectedCompany);
+        bool isAuthorized = await IsAuthorized(AuthorizationService.EditCompany, selectedCompany);
 
-        if (isUnauthorized)
+        if (isAuthorized)
         {
             var returnUrl = NavigationManager.ToBaseRelativePath(NavigationManager.Uri);
             var encodedReturnUrl = Uri.EscapeDataString(returnUrl);

@@ -109,8 +109,8 @@ namespace Jallevio.Web.Components.Company.Components
             // re-evaluated on every parameter change, so switching companies recomputes them.
             if (Company != null && user != null)
             {
-                canEditUsers = await AuthorizationService.IsAuthorizedAsync("EditCompanyUsers", Company);
-                canDeleteUsers = await AuthorizationService.IsAuthorizedAsync("DeleteCompanyUsers", Company);
+                canEditUsers = await AuthorizationService.IsAuthorizedAsync(AuthorizationService.EditCompanyUsers, Company);
+                canDeleteUsers = await AuthorizationService.IsAuthorizedAsync(AuthorizationService.DeleteCompanyUsers, Company);
             }
             var roles = await GetCompanyUserRoles.ExecuteAsync();
             // The owner role is left out of the dropdown, so the edit dialog can never assign
@@ -206,7 +206,7 @@ namespace Jallevio.Web.Components.Company.Components
             return;
         }
 
-        private async Task HandleEditUser(CompanyWithUser? company)
+        private async Task HandleEditUser(CompanyWithUser? companyUser)
         {
             ResetError();
 
@@ -221,9 +221,9 @@ namespace Jallevio.Web.Components.Company.Components
 
             // With no row or no signed-in user, the handler returns silently with the status
             // cleared.
-            if (company == null || user == null) return;
+            if (companyUser == null || user == null) return;
 
-            if (company.ApplicationUserId == user.Id)
+            if (companyUser.ApplicationUserId == user.Id)
             {
                 Error = true;
                 Message = localizer["Company_CannotEditYourself"];
@@ -232,7 +232,7 @@ namespace Jallevio.Web.Components.Company.Components
 
             // The owner's row can never be edited here. This check repeats the one that disables
             // the button.
-            if (company.Role == CompanyUserRoleRepository.OwnerRole)
+            if (companyUser.Role == CompanyUserRoleRepository.OwnerRole)
             {
                 Error = true;
                 Message = localizer["Company_CannotEditYourself"];
@@ -241,17 +241,17 @@ namespace Jallevio.Web.Components.Company.Components
 
             // The dropdown starts on the member's current role. Saving without a change still
             // calls the update.
-            SelectedUser = company;
-            selectedRole = company.Role;
+            SelectedUser = companyUser;
+            selectedRole = companyUser.Role;
             EditDialogVisibility = true;
             return;
         }
 
-        private async Task HandleDeleteUser(CompanyWithUser? company)
+        private async Task HandleDeleteUser(CompanyWithUser? companyUser)
         {
             ResetError();
             // A null row returns before the permission check, so no message is shown.
-            if (company == null)
+            if (companyUser == null)
                 return;
 
             if (!canDeleteUsers)
@@ -263,7 +263,7 @@ namespace Jallevio.Web.Components.Company.Components
 
             // The row is stored before the checks run, so a rejected row stays selected until
             // another action replaces it.
-            SelectedUser = company;
+            SelectedUser = companyUser;
 
             // The user null check is needed because this handler does not return early when no one
             // is signed in.
@@ -339,12 +339,12 @@ namespace Jallevio.Web.Components.Company.Components
                 {
                     // The row is found by CompanyUserId instead of by object reference. The role
                     // is then written onto the list item the grid actually shows.
-                    var user = GridData.FirstOrDefault(u => u.CompanyUserId == SelectedUser.CompanyUserId);
-                    if (user != null)
+                    var row = GridData.FirstOrDefault(u => u.CompanyUserId == SelectedUser.CompanyUserId);
+                    if (row != null)
                     {
                         // Only the in-memory row is changed, after the update call has returned
                         // without throwing. A failed update leaves the grid showing the old role.
-                        user.Role = selectedRole;
+                        row.Role = selectedRole;
                     }
                 }
 
@@ -595,7 +595,7 @@ namespace Jallevio.Web.Components.Company.Components
                     contentBuilder.CloseElement();
                     contentBuilder.AddMarkupContent(119, "\r\n");
                     contentBuilder.OpenComponent<SfDropDownList<string, string>>(120);
-                    contentBuilder.AddComponentParameter(121, "DataSource", (IEnumerable<string>)availableRoles);
+                    contentBuilder.AddComponentParameter(121, "DataSource", availableRoles);
                     contentBuilder.AddComponentParameter(122, "ID", "role-select");
                     contentBuilder.AddComponentParameter(123, "Value", selectedRole);
                     contentBuilder.AddComponentParameter(124, "ValueChanged", EventCallback.Factory.Create<string>(this, (string value) => { selectedRole = value; }));
