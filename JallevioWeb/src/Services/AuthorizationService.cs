@@ -120,8 +120,7 @@ public class AuthorizationService
     private string? GetCurrentCompanyVatId()
     {
         // Pobierz z CompanyService przez CurrentCompany
-        var currentCompanyVatId = companyService.CurrentCompany?.VatIdNumber;
-        return currentCompanyVatId;
+        return companyService.CurrentCompany?.VatIdNumber;
     }
 
     /// <summary>
@@ -146,8 +145,7 @@ public class AuthorizationService
         var vatIdClean = vatId.Replace(" ", "").ToUpperInvariant();
         
         // Format: baseKey_userId_vatId
-        var key = $"{baseKey}_{user.Id}_{vatIdClean}";
-        return key;
+        return $"{baseKey}_{user.Id}_{vatIdClean}";
     }
 
     // Ustaw tokeny z wygaśnięciem dla aktualnej firmy

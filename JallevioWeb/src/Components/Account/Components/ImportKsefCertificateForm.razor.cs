@@ -63,8 +63,7 @@ public class ImportKsefCertificateForm : ComponentBase
         if (claimsPrincipal == null || claimsPrincipal.Identity == null || claimsPrincipal.Identity.IsAuthenticated == false)
             return null;
 
-        var user = await GetApplicationUserByClaimsPrincipal.ExecuteAsync(claimsPrincipal);
-        return user;
+        return await GetApplicationUserByClaimsPrincipal.ExecuteAsync(claimsPrincipal);
     }
 
     /// <summary>

@@ -122,8 +122,7 @@ public class KsefCertificatesListComponent : ComponentBase
             return null;
         }
 
-        var user = await GetApplicationUserByClaimsPrincipal.ExecuteAsync(claimsPrincipal);
-        return user;
+        return await GetApplicationUserByClaimsPrincipal.ExecuteAsync(claimsPrincipal);
     }
 
     private void ResetError()

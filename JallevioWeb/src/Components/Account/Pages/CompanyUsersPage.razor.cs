@@ -109,8 +109,7 @@ public class ManageCompanyUsersPage : ComponentBase
         if (principal?.Identity == null || !principal.Identity.IsAuthenticated)
             return null;
 
-        ApplicationUser? user = await GetApplicationUserByClaimsPrincipal.ExecuteAsync(principal);
-        return user;
+        return await GetApplicationUserByClaimsPrincipal.ExecuteAsync(principal);
     }
 
     protected override async Task OnParametersSetAsync()

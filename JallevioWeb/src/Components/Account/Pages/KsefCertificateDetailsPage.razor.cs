@@ -60,15 +60,14 @@ public class KsefCertificateDetailsPage : ComponentBase
     private async Task<ApplicationUser> GetApplicationUser()
     {
         var authState = await AuthenticationStateProvider.GetAuthenticationStateAsync();
-        var claims = authState.User;
+        var principal = authState.User;
 
-        if (claims == null || claims.Identity == null || !claims.Identity.IsAuthenticated)
+        if (principal == null || principal.Identity == null || !principal.Identity.IsAuthenticated)
         {
             return null;
         }
 
-        var user = await GetApplicationUserByClaimsPrincipal.ExecuteAsync(claims);
-        return user;
+        return await GetApplicationUserByClaimsPrincipal.ExecuteAsync(principal);
     }
 
     /// <summary>

@@ -41,7 +41,7 @@ namespace Jallevio.Web.Components.Account.Pages
             // With no authenticated user nothing is saved and no message is shown.
             if (applicationUser == null) return;
 
-            Domain.Account.BillingData billingData2 = new()
+            Domain.Account.BillingData updatedBillingData = new()
             {
                 FirstName = Input.FirstName,
                 LastName = Input.LastName,
@@ -61,13 +61,12 @@ namespace Jallevio.Web.Components.Account.Pages
                 var existingBillingData = await GetBillingData.ExecuteAsync(applicationUser.Id);
                 // The owner always comes from the authenticated principal, overriding whatever
                 // ApplicationUserId the form posted.
-                billingData2.ApplicationUserId = applicationUser.Id;
+                updatedBillingData.ApplicationUserId = applicationUser.Id;
                 // The posted Id is never trusted: the record is looked up by the signed-in user,
                 // and 0 is sent when none exists yet, so a tampered hidden field cannot redirect
                 // the save to another user's row.
-                billingData2.Id = existingBillingData?.Id ?? 0;
-                var billingDataResult = await UpdateBillingData.ExecuteAsync(billingData2);
-                billingData2 = billingDataResult;
+                updatedBillingData.Id = existingBillingData?.Id ?? 0;
+                updatedBillingData = await UpdateBillingData.ExecuteAsync(updatedBillingData);
             }
             catch (InfraException ex)
             {
@@ -83,10 +82,10 @@ namespace Jallevio.Web.Components.Account.Pages
             }
             // A null result from the update is not treated as an error: the form is reset to an
             // empty model bound to the current user and no message is shown.
-            if (billingData2 != null)
+            if (updatedBillingData != null)
             {
-                billingData = billingData2;
-                SetInput(billingData2);
+                billingData = updatedBillingData;
+                SetInput(updatedBillingData);
                 error = false;
                 message = localizer["BillingData_BillingDataSaved"].Value;
             }
@@ -107,8 +106,7 @@ namespace Jallevio.Web.Components.Account.Pages
             var principal = authState.User;
             // Returning early here keeps anonymous requests from reaching the user lookup.
             if (principal == null || principal.Identity == null || principal.Identity.IsAuthenticated == false) return null;
-            var applicationUser = await GetApplicationUserByClaimsPrincipal.ExecuteAsync(principal);
-            return applicationUser;
+            return await GetApplicationUserByClaimsPrincipal.ExecuteAsync(principal);
         }
 
         /// <summary>

@@ -128,8 +128,7 @@ public class ManageCompaniesPage : ComponentBase, IDisposable
         if (principal?.Identity == null || !principal.Identity.IsAuthenticated)
             return null;
 
-        ApplicationUser? user = await GetApplicationUserByClaimsPrincipal.ExecuteAsync(principal);
-        return user;
+        return await GetApplicationUserByClaimsPrincipal.ExecuteAsync(principal);
     }
 
     private string CompanyAddUrl()

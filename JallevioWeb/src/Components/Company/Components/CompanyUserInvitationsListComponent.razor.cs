@@ -56,9 +56,8 @@ public partial class CompanyUserInvitationsListComponent
 
     private async Task<bool> IsAuthorized(string action, CompanyInvitationWithCompany invitation)
     {
-        var comp = await GetCompanyById.ExecuteAsync(invitation.CompanyId);
-        var isAuthorized = await AuthorizationService.IsAuthorizedAsync(action, comp);
-        return isAuthorized;
+        var company = await GetCompanyById.ExecuteAsync(invitation.CompanyId);
+        return await AuthorizationService.IsAuthorizedAsync(action, company);
     }
 
     /// <summary>
@@ -100,7 +99,7 @@ public partial class CompanyUserInvitationsListComponent
         }
         // Authorisation is checked against the invitation's company, which is loaded on every
         // click.
-        var isAuthorized = await IsAuthorized("EditCompanyUsers", invitation);
+        var isAuthorized = await IsAuthorized(Jallevio.Web.Services.AuthorizationService.EditCompanyUsers, invitation);
         if (isAuthorized)
         {
             SelectedInvitation = invitation;

@@ -74,7 +74,7 @@ public class UpdateCompanyPage : ComponentBase
         }
 
         // sprawdza czy obecny użytkownik ma prawo edytować podaną firmę
-        var isAuthorized = await AuthorizationService.IsAuthorizedAsync("EditCompany", company);
+        var isAuthorized = await AuthorizationService.IsAuthorizedAsync(AuthorizationService.EditCompany, company);
         // The policy is evaluated against the loaded company, so edit rights are decided per
         // company.
         if (!isAuthorized)

@@ -68,8 +68,7 @@ public class UpdateCompanyUsersPage : ComponentBase
             return null!;
         }
 
-        var user = await GetApplicationUserByClaimsPrincipal.ExecuteAsync(principal);
-        return user;
+        return await GetApplicationUserByClaimsPrincipal.ExecuteAsync(principal);
     }
 
     private string message = "";
@@ -111,7 +110,7 @@ public class UpdateCompanyUsersPage : ComponentBase
 
         // A resource-based check: the policy "EditCompanyUsers" is evaluated against this company.
         // It is reached only after the null check above.
-        var authorized = await AuthorizationService.IsAuthorizedAsync("EditCompanyUsers", company!);
+        var authorized = await AuthorizationService.IsAuthorizedAsync(AuthorizationService.EditCompanyUsers, company!);
         if (!authorized)
         {
             var url = GetReturnUrl(Uri.EscapeDataString(localizer["Common_Unauthorized"]));
