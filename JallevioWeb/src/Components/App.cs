@@ -48,31 +48,31 @@ public class App : ComponentBase
                 // The key is repeated as the collection key.
                 this.IdentityManageNavExtender.NavItems.Add("Account_BillingData", new NavExtension
                 {
-                    Localizer = (IStringLocalizer)this.localizer,
+                    Localizer = this.localizer,
                     Text = "Account_BillingData",
                     Url = "account/manage-billing-data"
                 });
                 this.IdentityManageNavExtender.NavItems.Add("Account_Companies", new NavExtension
                 {
-                    Localizer = (IStringLocalizer)this.localizer,
+                    Localizer = this.localizer,
                     Text = "Account_Companies",
                     Url = "account/companies"
                 });
                 this.IdentityManageNavExtender.NavItems.Add("Account_KsefCertificates", new NavExtension
                 {
-                    Localizer = (IStringLocalizer)this.localizer,
+                    Localizer = this.localizer,
                     Text = "Account_KsefCertificates",
                     Url = "account/ksef-certificates"
                 });
                 this.IdentityManageNavExtender.NavItems.Add("Account_KsefSession", new NavExtension
                 {
-                    Localizer = (IStringLocalizer)this.localizer,
+                    Localizer = this.localizer,
                     Text = "Account_KsefSession",
                     Url = "account/ksef-session"
                 });
                 this.IdentityManageNavExtender.NavItems.Add("Company_KsefPermissions", new NavExtension
                 {
-                    Localizer = (IStringLocalizer)this.localizer,
+                    Localizer = this.localizer,
                     Text = "Company_KsefPermissions",
                     Url = "account/ksef-permissions"
                 });

@@ -891,7 +891,7 @@ namespace Jallevio.Web.Components.Invoice.Pages
                                     // previewHtml is empty until the Preview tab is first
                                     // selected, and it is regenerated every time that tab is
                                     // selected.
-                                    contentBuilder.AddComponentParameter(149, "InvoiceHtmlContent", (MarkupString?)previewHtml);
+                                    contentBuilder.AddComponentParameter(149, "InvoiceHtmlContent", previewHtml);
                                     contentBuilder.CloseComponent();
                                 }
                             }));

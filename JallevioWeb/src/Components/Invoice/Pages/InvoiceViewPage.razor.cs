@@ -311,7 +311,7 @@ public class InvoiceViewPage : ComponentBase
             builder.OpenComponent<InvoiceViewerComponent>(25);
             // The transformed HTML is cast to MarkupString, so it is inserted as raw markup
             // without encoding.
-            builder.AddComponentParameter(26, "InvoiceHtmlContent", (MarkupString?)(MarkupString)_invoice.TransformedHtml);
+            builder.AddComponentParameter(26, "InvoiceHtmlContent", (MarkupString)_invoice.TransformedHtml);
             builder.CloseComponent();
         }
 

@@ -460,7 +460,7 @@ public class InvoicesDeletedInPage : ComponentBase, IDisposable
         builder.AddAttribute(sequence + 2, "ContentTemplate", (RenderFragment)(content =>
         {
             content.OpenComponent<InvoicesListComponent<DeletedIncomingInvoice>>(0);
-            content.AddComponentParameter(1, "DataSource", (IEnumerable<DeletedIncomingInvoice>)dataSource);
+            content.AddComponentParameter(1, "DataSource", dataSource);
             content.AddComponentParameter(2, "OnSelectionChanged", EventCallback.Factory.Create<List<DeletedIncomingInvoice>>(this, selectionChanged));
             content.AddAttribute(3, "GridColumns", (RenderFragment)RenderGridColumns);
             content.CloseComponent();

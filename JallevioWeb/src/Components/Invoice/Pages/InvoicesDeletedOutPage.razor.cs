@@ -262,7 +262,7 @@ public class InvoicesDeletedOutPage :
         builder.OpenComponent<InvoicesListComponent<DeletedOutgoingInvoice>>(12);
         // The list is passed as the same instance on every render. It is changed in place with
         // Clear and AddRange, never replaced.
-        builder.AddComponentParameter(13, "DataSource", (IEnumerable<DeletedOutgoingInvoice>)deletedInvoices);
+        builder.AddComponentParameter(13, "DataSource", deletedInvoices);
         builder.AddComponentParameter(14, "OnSelectionChanged",
             EventCallback.Factory.Create<List<DeletedOutgoingInvoice>>(this, HandleSelectionChanged));
         // GridColumns is passed with AddAttribute rather than AddComponentParameter. Each Field
