@@ -35,7 +35,7 @@ namespace Jallevio.Infrastructure.Email.Services
             message.To.Add(email);
             // The provider replaces Body, so the template must be loaded before the placeholders
             // are filled; for an unknown template name the message comes back with no body set.
-            message = await templateProvider.GetTemplateAsync("SendCompanyUserInvitationTemplate", message);
+            message = await templateProvider.GetTemplateAsync(IEmailTemplateProvider.SendCompanyUserInvitationTemplate, message);
 
             // Every value is HTML-encoded because the body is sent as HTML; acceptLink is encoded
             // too, so an ampersand in its query string becomes &amp;.

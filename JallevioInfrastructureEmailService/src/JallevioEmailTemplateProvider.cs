@@ -21,10 +21,10 @@ namespace Jallevio.Infrastructure.Email.Services
             // name returns the message unchanged.
             return templateName switch
             {
-                "SendConfirmationLinkTemplate" => await GetSendConfirmationLinkTemplate(message),
-                "SendPasswordResetCodeTemplate" => message,
-                "SendPasswordResetLinkTemplate" => message,
-                "SendCompanyUserInvitationTemplate" => await GetSendCompanyUserInvitationTemplate(message),
+                IEmailTemplateProvider.SendConfirmationLinkTemplate => await GetSendConfirmationLinkTemplate(message),
+                IEmailTemplateProvider.SendPasswordResetCodeTemplate => message,
+                IEmailTemplateProvider.SendPasswordResetLinkTemplate => message,
+                IEmailTemplateProvider.SendCompanyUserInvitationTemplate => await GetSendCompanyUserInvitationTemplate(message),
 
                 _ => message
             };

@@ -1,3 +1,4 @@
+using System.Security.Claims;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
@@ -38,7 +39,7 @@ namespace Infra.Controls.Components.Localization
             builder.OpenComponent<SfDropDownList<string, Locale>>(1);
             builder.AddComponentParameter(2, "CssClass", "flagDropDown");
             builder.AddComponentParameter(3, "Placeholder", "Select language");
-            builder.AddComponentParameter(4, "DataSource", (IEnumerable<Locale>)LocaleData);
+            builder.AddComponentParameter(4, "DataSource", LocaleData);
             builder.AddComponentParameter(5, "Value", CultureString);
             builder.AddComponentParameter(6, "ValueChanged", EventCallback.Factory.Create<string>(this, value => CultureString = value));
             builder.AddComponentParameter(7, "ValueExpression", (Expression<Func<string>>)(() => CultureString));
@@ -171,7 +172,7 @@ namespace Infra.Controls.Components.Localization
                         var user = authState.User;
                         if (user?.Identity?.IsAuthenticated ?? false)
                         {
-                            userId = Uri.EscapeDataString(user.FindFirst("http://schemas.xmlsoap.org/ws/2005/05/identity/claims/nameidentifier")?.Value ?? "");
+                            userId = Uri.EscapeDataString(user.FindFirst(ClaimTypes.NameIdentifier)?.Value ?? "");
                         }
                     }
                     catch  { }
