@@ -27,9 +27,7 @@ public class GetApiKeyByIdAction
 
             var encryptedKeyBytes = Convert.FromBase64String(apiKey.EncryptedKey);
 
-            var decryptedKey = await encryptionService.DecryptApiKeyAsync(encryptedKeyBytes);
-            
-            return decryptedKey;
+            return await encryptionService.DecryptApiKeyAsync(encryptedKeyBytes);
         }
         catch
         {

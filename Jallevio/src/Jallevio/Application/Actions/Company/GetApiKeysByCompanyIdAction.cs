@@ -22,7 +22,7 @@ public class GetApiKeysByCompanyIdAction
         {
             var apiKeys = await apiKeyRepository.GetByCompanyIdAsync(companyId);
             
-            var result = apiKeys.Select(ak => new ApiKeyListItem
+            return apiKeys.Select(ak => new ApiKeyListItem
             {
                 Id = ak.Id,
                 CompanyId = ak.CompanyId,
@@ -35,8 +35,6 @@ public class GetApiKeysByCompanyIdAction
                 RevokedAt = ak.RevokedAt,
                 GeneratedByUserEmail = ak.GeneratedByUser?.Email
             }).ToList();
-
-            return result;
         }
         catch
         {

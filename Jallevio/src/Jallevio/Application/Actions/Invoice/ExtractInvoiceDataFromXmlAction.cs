@@ -23,7 +23,7 @@ public class ExtractInvoiceDataFromXmlAction
             // whether or not the document declares one.
             var ns = doc.Root?.GetDefaultNamespace();
 
-            var data = new InvoiceExtractedData
+            return new InvoiceExtractedData
             {
                 InvoiceNumber = ExtractInvoiceNumber(doc, ns),
                 IssueDate = ExtractIssueDate(doc, ns),
@@ -35,8 +35,6 @@ public class ExtractInvoiceDataFromXmlAction
                 VatAmount = ExtractVatAmount(doc, ns),
                 Currency = ExtractCurrency(doc, ns)
             };
-
-            return data;
         }
         catch (Exception ex)
         {

@@ -66,10 +66,8 @@ public class ExportKsefCertificateAction
             this.ParsePkcs12Certificate(decryptedPfx, pin);
 
         // Utwórz nowy PKCS#12 z nowym hasłem
-        byte[] exportedPfx = this.CreatePkcs12Certificate(pubCert, privKey, 
+        return this.CreatePkcs12Certificate(pubCert, privKey, 
             certificate.CertificateName ?? "certificate", exportPassword);
-        
-        return exportedPfx;
     }
 
     /// <summary>
