@@ -206,9 +206,7 @@ public partial class GrantPersonKsefPermissionsModal : IDisposable
 
             // The ids are cleared before the new identifier is parsed, so submit never revokes
             // permissions belonging to a person looked up earlier.
-            initiallyActivePermissionIds.Clear();
-            foreach (var key in selectedPermissions.Keys.ToList())
-                selectedPermissions[key] = false;
+            ClearTargetSelection();
             if (existingTargetPermissions != null)
             {
                 foreach (var permission in existingTargetPermissions.Where(p => p.PermissionState == "Active"))
@@ -238,9 +236,7 @@ public partial class GrantPersonKsefPermissionsModal : IDisposable
             if (lookupVersion == targetLookupVersion)
             {
                 existingTargetPermissions = null;
-                initiallyActivePermissionIds.Clear();
-                foreach (var key in selectedPermissions.Keys.ToList())
-                    selectedPermissions[key] = false;
+                ClearTargetSelection();
                 errorMessage = $"{Localizer["KsefPermissions_Grant_Error"]}: {ex.Message}";
             }
         }
@@ -249,6 +245,17 @@ public partial class GrantPersonKsefPermissionsModal : IDisposable
             isLoadingTargetPermissions = false;
             StateHasChanged();
         }
+    }
+
+    /// <summary>
+    /// Forgets the ticks and permission ids of the person looked up before; the scopes the user
+    /// may pass on stay as keys.
+    /// </summary>
+    private void ClearTargetSelection()
+    {
+        initiallyActivePermissionIds.Clear();
+        foreach (var key in selectedPermissions.Keys.ToList())
+            selectedPermissions[key] = false;
     }
 
     /// <summary>
