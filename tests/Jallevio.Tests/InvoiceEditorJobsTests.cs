@@ -6,8 +6,12 @@ using Jallevio.Application.Abstractions;
 using Jallevio.Application.Actions.Invoice;
 using Jallevio.Application.KSeF.FA_3;
 using Jallevio.Domain.Invoices;
+using Jallevio.Web.Components.Invoice.Components.InvoiceEditor.FA3;
 using Jallevio.Web.Services;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Web;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
 using Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA3;
 
 namespace Jallevio.Tests;
@@ -126,7 +130,9 @@ public sealed class InvoiceEditorJobsTests(WebAppFactory factory) : IClassFixtur
     {
         var (user, companyId) = await MemberAsync();
         var number = "FV/ED/" + Guid.NewGuid().ToString("N")[..8];
-        var id = (await SaveNewAsync(NewInvoice(number), user, companyId)).Id;
+        var invoice = NewInvoice(number);
+        invoice.Podmiot2.Jst = FakturaPodmiot2Jst.Item1;
+        var id = (await SaveNewAsync(invoice, user, companyId)).Id;
 
         var page = await (await factory.SignInAsync(user)).GetAsync($"/invoice/out/edit/{id}");
         Assert.Equal(HttpStatusCode.OK, page.StatusCode);
@@ -135,6 +141,10 @@ public sealed class InvoiceEditorJobsTests(WebAppFactory factory) : IClassFixtur
         // HandleSave for an existing invoice: the stored record is reloaded and changed in place.
         var existing = (await Get<GetOutgoingInvoiceByIdAction>().ExecuteAsync(id))!;
         var model = Get<IXmlInvoiceSerializer>().Deserialize(existing.InvoiceXml);
+        // The buyer tab opened on the stored invoice keeps its JST flag.
+        await using (var renderer = new HtmlRenderer(scope.ServiceProvider, Get<ILoggerFactory>()))
+            await renderer.Dispatcher.InvokeAsync(() => renderer.RenderComponentAsync<NabywcaEditor>(
+                ParameterView.FromDictionary(new Dictionary<string, object?> { ["Model"] = model.Podmiot2 })));
         model.Podmiot2.DaneIdentyfikacyjne.Nazwa = "Hurtownia Zboże S.A.";
         var verification = await Get<VerifyInvoiceAction>().ExecuteAsync(model);
         existing.InvoiceXml = Get<IXmlInvoiceSerializer>().Serialize(model);
@@ -146,6 +156,7 @@ public sealed class InvoiceEditorJobsTests(WebAppFactory factory) : IClassFixtur
         var stored = await ReloadAsync(id);
         Assert.Equal(("Hurtownia Zboże S.A.", States.ValidState, companyId), (stored!.ContractorName, stored.Status, stored.CompanyId));
         Assert.Contains("Hurtownia Zboże S.A.", stored.InvoiceXml);
+        Assert.Contains("<JST>1</JST>", stored.InvoiceXml);
     }
 
     [Fact]

@@ -166,7 +166,11 @@ namespace Jallevio.Web.Components.Invoice.Pages
                     {
                         DaneIdentyfikacyjne = new(),
                         Adres = new()
-                        { KodKraju = Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA3.TKodKraju.PL }
+                        { KodKraju = Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA3.TKodKraju.PL },
+                        // Item1 (yes) is the enums' default, so a new buyer starts as "no" here;
+                        // a loaded invoice keeps its flags.
+                        Jst = FakturaPodmiot2Jst.Item2,
+                        Gv = FakturaPodmiot2Gv.Item2
                     },
                 };
             }

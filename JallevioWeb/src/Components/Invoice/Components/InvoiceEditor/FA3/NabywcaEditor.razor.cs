@@ -163,17 +163,6 @@ namespace Jallevio.Web.Components.Invoice.Components.InvoiceEditor.FA3
             // Determine initial identifier type based on model
             selectedIdentifierType = GetInitialIdentifierType();
 
-            // Set default values for JST and GV if not set
-            if (Model.Jst == FakturaPodmiot2Jst.Item1)
-            {
-                Model.Jst = FakturaPodmiot2Jst.Item2; 
-            }
-
-            if (Model.Gv == FakturaPodmiot2Gv.Item1)
-            {
-                Model.Gv = FakturaPodmiot2Gv.Item2; 
-            }
-
             base.OnInitialized();
         }
 
