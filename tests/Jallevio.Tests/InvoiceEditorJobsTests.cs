@@ -9,7 +9,7 @@ using Jallevio.Domain.Invoices;
 using Jallevio.Web.Components.Invoice.Components.InvoiceEditor.FA3;
 using Jallevio.Web.Services;
 using Microsoft.AspNetCore.Components;
-using Microsoft.AspNetCore.Components.Web;
+using Microsoft.AspNetCore.Components.RenderTree;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Xml.Schematy.Dziedzinowe.Mf.Ed.DefinicjeTypy.FA3;
@@ -97,9 +97,36 @@ public sealed class InvoiceEditorJobsTests(WebAppFactory factory) : IClassFixtur
         return await fresh.ServiceProvider.GetRequiredService<GetOutgoingInvoiceByIdAction>().ExecuteAsync(id);
     }
 
+    /// <summary>Renders an editor tab on its model as the page's circuit does, running its initialization.</summary>
+    private async Task RenderAsync<TEditor>(object model) where TEditor : IComponent
+    {
+        using var renderer = new EditorRenderer(scope.ServiceProvider, Get<ILoggerFactory>());
+        await renderer.RenderAsync<TEditor>(model);
+    }
+
+    private sealed class EditorRenderer(IServiceProvider services, ILoggerFactory logs) : Renderer(services, logs)
+    {
+        public override Dispatcher Dispatcher { get; } = Dispatcher.CreateDefault();
+        protected override void HandleException(Exception exception) => throw exception;
+        protected override Task UpdateDisplayAsync(in RenderBatch renderBatch) => Task.CompletedTask;
+        // Interactive editors render in place, as they do inside the page's circuit.
+        protected override IComponent ResolveComponentForRenderMode(Type componentType, int? parentComponentId,
+            IComponentActivator componentActivator, IComponentRenderMode renderMode) => componentActivator.CreateInstance(componentType);
+
+        public Task RenderAsync<TEditor>(object model) where TEditor : IComponent => Dispatcher.InvokeAsync(() =>
+            RenderRootComponentAsync(AssignRootComponentId(InstantiateComponent(typeof(TEditor))),
+                ParameterView.FromDictionary(new Dictionary<string, object?> { ["Model"] = model })));
+    }
+
     [Fact]
     public async Task Editor_NewInvoice_IsVerifiedPreviewedAndSaved()
     {
+        // The annotations tab on a new invoice starts its yes/no flags at no.
+        var fresh = new FakturaFa();
+        await RenderAsync<AdnotacjeZnacznikiEditor>(fresh);
+        Assert.Equal([TWybor12._2, TWybor12._2, TWybor12._2, TWybor12._2, TWybor12._2],
+            new[] { fresh.Adnotacje.P16, fresh.Adnotacje.P17, fresh.Adnotacje.P18, fresh.Adnotacje.P18A, fresh.Adnotacje.P23 });
+
         var (user, companyId) = await MemberAsync();
         var model = NewInvoice("FV/ED/" + Guid.NewGuid().ToString("N")[..8]);
 
@@ -142,9 +169,7 @@ public sealed class InvoiceEditorJobsTests(WebAppFactory factory) : IClassFixtur
         var existing = (await Get<GetOutgoingInvoiceByIdAction>().ExecuteAsync(id))!;
         var model = Get<IXmlInvoiceSerializer>().Deserialize(existing.InvoiceXml);
         // The buyer tab opened on the stored invoice keeps its JST flag.
-        await using (var renderer = new HtmlRenderer(scope.ServiceProvider, Get<ILoggerFactory>()))
-            await renderer.Dispatcher.InvokeAsync(() => renderer.RenderComponentAsync<NabywcaEditor>(
-                ParameterView.FromDictionary(new Dictionary<string, object?> { ["Model"] = model.Podmiot2 })));
+        await RenderAsync<NabywcaEditor>(model.Podmiot2);
         model.Podmiot2.DaneIdentyfikacyjne.Nazwa = "Hurtownia Zboże S.A.";
         var verification = await Get<VerifyInvoiceAction>().ExecuteAsync(model);
         existing.InvoiceXml = Get<IXmlInvoiceSerializer>().Serialize(model);

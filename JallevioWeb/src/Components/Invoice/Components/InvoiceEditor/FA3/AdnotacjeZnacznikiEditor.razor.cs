@@ -278,10 +278,14 @@ namespace Jallevio.Web.Components.Invoice.Components.InvoiceEditor.FA3
             {
                 // The editor needs an Adnotacje object to bind to, so one is created on demand.
                 // Only the new object gets a handler, so Model.PropertyChanged keeps a single
-                // reference to OnModelPropertyChanged for Unsubscribe to remove.
+                // reference to OnModelPropertyChanged for Unsubscribe to remove. TWybor12._1 (yes) is
+                // the enum's default, so the new object's yes/no flags start at no.
                 if (Model.Adnotacje == null)
                 {
-                    Model.Adnotacje = new FakturaFaAdnotacje();
+                    Model.Adnotacje = new FakturaFaAdnotacje
+                    {
+                        P16 = TWybor12._2, P17 = TWybor12._2, P18 = TWybor12._2, P18A = TWybor12._2, P23 = TWybor12._2
+                    };
                     Model.Adnotacje.PropertyChanged += OnAdnotacjePropertyChanged;
                 }
 
